@@ -6,8 +6,7 @@ using System.Xml.Serialization;
 
 namespace wManager
 {
-    [Serializable]
-    public class BlackListSerializable
+    public partial class BlackListSerializable
     {
         /* Used for serialization */
         [Serializable]
@@ -135,7 +134,7 @@ namespace wManager
                 try
                 {
                     GuidNpc = ToStringGuidFormatStatic(guid);
-                    if (GuidNpc != "0") {
+                    if (ToULong(GuidNpc) != 0) {
                         return true;
                     }
                 }
