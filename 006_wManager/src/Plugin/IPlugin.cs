@@ -1,0 +1,9 @@
+namespace wManager.Plugin
+{
+    public interface IPlugin
+    {
+        void Initialize();
+        void Dispose();
+        void Settings();
+    }
+}
