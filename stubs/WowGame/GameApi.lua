@@ -26,7 +26,6 @@ local function fire(e, ...)
     local a = { ... }
     event = e
     for i = 1, 9 do _G["arg" .. i] = a[i] end
-    W.eventCount[e] = (W.eventCount[e] or 0) + 1
     for _, f in ipairs(frames) do
         local h = f.scripts.OnEvent
         if h and (f.all or f.events[e]) then this = f pcall(h, f, e, ...) end
@@ -65,7 +64,7 @@ end
 
 function Game_Load(w, now)
     W, P = w, w.player
-    W.now, W.byGuid, W.spelldb, W.eventCount, W.itemCd = now, {}, {}, {}, {}
+    W.now, W.byGuid, W.spelldb, W.itemCd = now, {}, {}, {}
     W.units, W.objects, W.items, W.obstacles = W.units or {}, W.objects or {}, W.items or {}, W.obstacles or {}
     W.map = W.map or { id = 0, name = "Azeroth", zone = "", subzone = "" }
     P.isPlayer, P.speed, P.combo, P.actions = true, P.speed or 7, 0, {}
@@ -136,7 +135,7 @@ local function blocked(a, b)
     return false
 end
 
-local function inCombatFight()
+local function enterCombat()
     if P.inCombat then return end
     P.inCombat = true
     fire("PLAYER_REGEN_DISABLED")
@@ -160,7 +159,7 @@ local function damage(c, t, n)
         t.inCombat = true
         if t.target == 0 then t.target = c.guid end
     end
-    if c == P or t == P then inCombatFight() end
+    if c == P or t == P then enterCombat() end
     fire("UNIT_HEALTH", token(t))
     if t.health == 0 then die(t) end
 end
@@ -272,10 +271,6 @@ function GetSpellName(i, kind)
     local s = (book(kind))[i]
     if s then return s.name, s.rank and ("Rank " .. s.rank) or "" end
 end
-function GetSpellTexture(i, kind)
-    local s = spellArg(i, kind)
-    return s and (s.texture or "Interface\\Icons\\" .. s.name:gsub("%W", ""))
-end
 function GetSpellCooldown(id, kind)
     local s = spellArg(id, kind)
     if not s then return 0, 0, 0 end
@@ -283,10 +278,6 @@ function GetSpellCooldown(id, kind)
     return st, du, 1
 end
 function CastSpellByName(name, onSelf) return castSpell(P, findSpell(name), onSelf and P or nil) end
-function CastSpell(i, kind)
-    local b, c = book(kind)
-    return c and castSpell(c, b[i])
-end
 function SpellIsTargeting() return P.pendingGround ~= nil end
 function SpellStopTargeting() P.pendingGround = nil end
 function SpellStopCasting()
@@ -312,15 +303,9 @@ function ClearCursor()
     end
     P.cursor = nil
 end
-function CursorHasItem() return P.cursor ~= nil and P.cursor.item ~= nil end
-function HasAction(slot) return P.actions[slot] ~= nil end
 function IsAutoRepeatAction(slot)
     local a = P.actions[slot]
     if a and a.spell and P.autoRepeat and a.spell.name == P.autoRepeat.name then return 1 end
-end
-function UseAction(slot)
-    local a = P.actions[slot]
-    if a and a.spell then castSpell(P, a.spell) end
 end
 
 -- unit functions ----------------------------------------------------------------------------------
@@ -329,66 +314,9 @@ function UnitName(u)
     local x = unit(u)
     return x and x.name
 end
-function UnitGUID(u)
-    local x = unit(u)
-    return x and string.format("0x%016X", x.guid)
-end
 function UnitLevel(u)
     local x = unit(u)
     return x and x.level or 0
-end
-function UnitHealth(u)
-    local x = unit(u)
-    return x and x.health or 0
-end
-function UnitHealthMax(u)
-    local x = unit(u)
-    return x and x.maxHealth or 0
-end
-local function power(u, max)
-    local x = unit(u)
-    if not x then return 0 end
-    local p = (x.powerType or "MANA"):lower()
-    return max and x["max" .. p:sub(1, 1):upper() .. p:sub(2)] or x[p]
-end
-function UnitMana(u) return power(u, false) end
-function UnitManaMax(u) return power(u, true) end
-function UnitPowerType(u)
-    local x = unit(u)
-    for i, p in ipairs(POWERS) do if x and p == x.powerType:lower() then return i - 1 end end
-    return 0
-end
-function UnitClass(u)
-    local x = unit(u)
-    if x and x.class then return x.class:sub(1, 1) .. x.class:sub(2):lower(), x.class end
-end
-function UnitRace(u)
-    local x = unit(u)
-    return x and x.race, x and x.race
-end
-function UnitIsDead(u) return unit(u) and not alive(unit(u)) and 1 or nil end
-UnitIsDeadOrGhost = UnitIsDead
-function UnitAffectingCombat(u)
-    local x = unit(u)
-    return x and alive(x) and (x.inCombat) and 1 or nil
-end
-function UnitIsPlayer(u)
-    local x = unit(u)
-    return x and (x.isPlayer or x.player) and 1 or nil
-end
-function UnitIsUnit(a, b) return unit(a) ~= nil and unit(a) == unit(b) and 1 or nil end
-function UnitCanAttack(a, b) return unit(a) == P and attackable(unit(b)) and 1 or nil end
-function UnitIsEnemy(a, b)
-    local x = unit(b)
-    return x and x.reaction <= 2 and 1 or nil
-end
-function UnitIsFriend(a, b)
-    local x = unit(b)
-    return x and x.reaction >= 4 and 1 or nil
-end
-function UnitReaction(a, b)
-    local x = unit(b)
-    return x and x.reaction + 1
 end
 local function aura(u, i, debuff)
     local x, n = unit(u), 0
@@ -403,7 +331,6 @@ local function aura(u, i, debuff)
 end
 function UnitBuff(u, i) return aura(u, i, false) end
 function UnitDebuff(u, i) return aura(u, i, true) end
-function GetComboPoints() return P.combo end
 
 -- targeting, combat, movement -------------------------------------------------------------------
 local function setTarget(g)
@@ -411,10 +338,6 @@ local function setTarget(g)
     P.lastTarget, P.target = P.target, g or 0
     P.attacking, P.autoRepeat = false, nil
     fire("PLAYER_TARGET_CHANGED")
-end
-function TargetUnit(u)
-    local x = unit(u)
-    setTarget(x and x.guid or 0)
 end
 function ClearTarget() setTarget(0) end
 function TargetLastTarget() setTarget(P.lastTarget or 0) end
@@ -426,15 +349,7 @@ function TargetByName(name)
     if not best and P.name:lower() == name:lower() then best = P end
     if best then setTarget(best.guid) end
 end
-function TargetNearestEnemy()
-    local best
-    for _, u in ipairs(W.units) do
-        if attackable(u) and u.reaction <= 2 and (not best or dist(P, u) < dist(P, best)) then best = u end
-    end
-    if best then setTarget(best.guid) end
-end
-function AttackTarget() if attackable(unit("target")) then P.attacking = true inCombatFight() end end
-function PlayerAttack() return P.attacking end
+function AttackTarget() if attackable(unit("target")) then P.attacking = true enterCombat() end end
 local function moveKey(field, value) return function() P[field] = value P.dest = nil end end
 MoveForwardStart, MoveForwardStop = moveKey("fwd", 1), moveKey("fwd", 0)
 MoveBackwardStart, MoveBackwardStop = moveKey("fwd", -1), moveKey("fwd", 0)
@@ -443,7 +358,6 @@ StrafeRightStart, StrafeRightStop = moveKey("strafe", -1), moveKey("strafe", 0)
 TurnLeftStart, TurnLeftStop = moveKey("turn", 1), moveKey("turn", 0)
 TurnRightStart, TurnRightStop = moveKey("turn", -1), moveKey("turn", 0)
 function JumpOrAscendStart() P.jumpUntil = W.now + 0.7 end
-function AscendStop() end
 
 -- items, bags, money -----------------------------------------------------------------------------
 local function itemId(x)
@@ -523,10 +437,6 @@ function PickupContainerItem(b, s)
 end
 function GetMoney() return P.money or 0 end
 function GetRealmName() return W.realm or "" end
-function GetZoneText() return W.map.zone or "" end
-GetRealZoneText = GetZoneText
-function GetSubZoneText() return W.map.subzone or "" end
-function GetNetStats() return 0, 0, W.latency or 0 end
 function IsInInstance()
     local t = W.map.instanceType
     if t and t ~= "none" then return 1, t end
@@ -541,22 +451,10 @@ local function talents(tab)
     for _, t in ipairs(P.talents) do if (t.tab or 1) == tab then r[#r + 1] = t end end
     return r
 end
-function GetNumTalentTabs()
-    local n = 0
-    for _, t in ipairs(P.talents) do n = max(n, t.tab or 1) end
-    return n
-end
-function GetNumTalents(tab) return #talents(tab) end
-function GetTalentTabInfo(tab)
-    local spent = 0
-    for _, t in ipairs(talents(tab)) do spent = spent + (t.rank or 0) end
-    return (W.talentTabs or {})[tab] or ("Tab " .. tab), "", spent
-end
 function GetTalentInfo(tab, i)
     local t = talents(tab)[i]
     if t then return t.name, t.texture or "", t.tier or 1, t.column or 1, t.rank or 0, t.maxRank or 5, nil, 1 end
 end
-function UnitCharacterPoints(u) return P.talentPoints end
 function LearnTalent(tab, i)
     local t = talents(tab)[i]
     if not t or P.talentPoints <= 0 or (t.rank or 0) >= (t.maxRank or 5) then return end
@@ -577,21 +475,7 @@ end
 function Frame:RegisterEvent(e) self.events[e] = true end
 function Frame:UnregisterEvent(e) self.events[e] = nil end
 function Frame:RegisterAllEvents() self.all = true end
-function Frame:UnregisterAllEvents() self.events, self.all = {}, nil end
-function Frame:IsEventRegistered(e) return (self.all or self.events[e]) and 1 or nil end
 function Frame:SetScript(h, f) self.scripts[h] = f end
-function Frame:GetScript(h) return self.scripts[h] end
-function Frame:GetName() return self.name end
-function Frame:Show() self.shown = true end
-function Frame:Hide() self.shown = false end
-function Frame:IsShown() return self.shown and 1 or nil end
-Frame.IsVisible = Frame.IsShown
-function Frame:SetText(t) self.text = t end
-function Frame:GetText() return self.text end
-function Frame:Click()
-    local h = self.scripts.OnClick
-    if h then this = self h(self, "LeftButton") end
-end
 
 -- macros -------------------------------------------------------------------------------------------
 local function condition(c)
@@ -605,8 +489,6 @@ local function condition(c)
     elseif name == "combat" then v = P.inCombat and true or false
     elseif name == "exists" then v = t ~= nil
     elseif name == "harm" then v = attackable(t) and true or false
-    elseif name == "help" then v = t ~= nil and t.reaction >= 4
-    elseif name == "dead" then v = t ~= nil and not alive(t)
     else return false end
     if no then return not v end
     return v
@@ -624,8 +506,7 @@ function RunMacroText(text)
             elseif cmd == "stopattack" then P.attacking = false
             elseif cmd == "startattack" then AttackTarget()
             elseif cmd == "stopcasting" then SpellStopCasting()
-            elseif cmd == "target" then TargetByName(arg)
-            elseif cmd == "cleartarget" then ClearTarget() end
+            end
         end
     end
 end
@@ -731,5 +612,4 @@ function Game_ClickTerrain(x, y, z)
 end
 function Game_TraceLine(x1, y1, z1, x2, y2, z2) return blocked({ x = x1, y = y1, z = z1 }, { x = x2, y = y2, z = z2 }) end
 function Game_CastingOf(u) return u.casting and (type(u.casting) == "table" and u.casting.spell.id or u.casting) or 0 end
-function Game_Fire(e, ...) fire(e, ...) end
 function Game_Dispel(t) return DISPEL[t] or 0 end
