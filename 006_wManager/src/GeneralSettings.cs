@@ -9,259 +9,259 @@ namespace wManager
 {
     public partial class GeneralSettings : Form
     {
-        private System.ComponentModel.IContainer components;
-        private Button button1;
-        private Button button2;
-        private Button button3;
-        private ToolTip toolTip1;
-        private PictureBox pictureBox1;
-        private TabPage tabPage1;
-        private Label label1;
-        private CheckBox checkBox1;
-        private Label label2;
-        private NumericUpDown numericUpDown1;
-        private Label label3;
-        private NumericUpDown numericUpDown2;
-        private Label label4;
-        private LinkLabel linkLabel1;
-        private LinkLabel linkLabel2;
-        private LinkLabel linkLabel3;
-        private NumericUpDown numericUpDown3;
-        private Label label5;
-        private TabPage tabPage2;
-        private Panel panel1;
-        private Label label6;
-        private Label label7;
-        private PropertyGrid propertyGridEvents;
-        private Label label8;
-        private PropertyGrid propertyGridBlackout;
-        private Label label9;
-        private PropertyGrid propertyGridMacro;
-        private PropertyGrid propertyGridPacketsBefore;
-        private TabPage tabPage3;
-        private CheckBox checkBox2;
-        private Label label10;
-        private NumericUpDown numericUpDown4;
-        private Label label11;
-        private NumericUpDown numericUpDown5;
-        private Label label12;
-        private CheckBox checkBox3;
-        private Button button4;
-        private CheckBox checkBox4;
-        private Label label13;
-        private NumericUpDown numericUpDown6;
-        private Label label14;
-        private CheckBox checkBox5;
-        private CheckBox checkBox6;
-        private Label label15;
-        private Label label16;
-        private CheckBox checkBox7;
-        private Label label17;
-        private Label label18;
-        private Label label19;
-        private Label label20;
-        private Label label21;
-        private CheckBox checkBox8;
-        private Label label22;
-        private CheckBox checkBox9;
-        private Label label23;
-        private Label label24;
-        private CheckBox checkBox10;
-        private CheckBox checkBox11;
-        private NumericUpDown numericUpDown7;
-        private Label label25;
-        private NumericUpDown numericUpDown8;
-        private Label label26;
-        private NumericUpDown numericUpDown9;
-        private Label label27;
-        private NumericUpDown numericUpDown10;
-        private Label label28;
-        private Label label29;
-        private CheckBox checkBox12;
-        private TabPage tabPage4;
-        private Label label30;
-        private CheckBox checkBox13;
-        private TextBox textBox1;
-        private TextBox textBox2;
-        private TextBox textBox3;
-        private TextBox textBox4;
-        private Label label31;
-        private Label label32;
-        private CheckBox checkBox14;
-        private CheckBox checkBox15;
-        private CheckBox checkBox16;
-        private CheckBox checkBox17;
-        private CheckBox checkBox18;
-        private Label label33;
-        private Label label34;
-        private CheckBox checkBox19;
-        private Label label35;
-        private TabPage tabPage5;
-        private Label label36;
-        private NumericUpDown numericUpDown11;
-        private CheckBox checkBox20;
-        private Label label37;
-        private CheckBox checkBox21;
-        private TextBox textBox5;
-        private TextBox textBox6;
-        private Label label38;
-        private CheckBox checkBox22;
-        private CheckBox checkBox23;
-        private CheckBox checkBox24;
-        private CheckBox checkBox25;
-        private CheckBox checkBox26;
-        private Label label39;
-        private CheckBox checkBox27;
-        private Label label40;
-        private CheckBox checkBox28;
-        private NumericUpDown numericUpDown12;
-        private Label label41;
-        private NumericUpDown numericUpDown13;
-        private Label label42;
-        private Label label43;
-        private TabPage tabPage6;
-        private TextBox textBox7;
-        private TextBox textBox8;
-        private TextBox textBox9;
-        private Label label44;
-        private Label label45;
-        private CheckBox checkBox29;
-        private Label label46;
-        private Label label47;
-        private TabPage tabPage7;
-        private Label label48;
-        private CheckBox checkBox30;
-        private Label label49;
-        private CheckBox checkBox31;
-        private Label label50;
-        private CheckBox checkBox32;
-        private Label label51;
-        private CheckBox checkBox33;
-        private Label label52;
-        private TextBox textBox10;
-        private TextBox textBox11;
-        private TextBox textBox12;
-        private TextBox textBox13;
-        private Label label53;
-        private CheckBox checkBox34;
-        private NumericUpDown numericUpDown14;
-        private Label label54;
-        private Label label55;
-        private CheckBox checkBox35;
-        private Label label56;
-        private Label label57;
-        private CheckBox checkBox36;
-        private NumericUpDown numericUpDown15;
-        private Label label58;
-        private Label label59;
-        private CheckBox checkBox37;
-        private Label label60;
-        private Label label61;
-        private CheckBox checkBox38;
-        private Label label62;
-        private Label label63;
-        private CheckBox checkBox39;
-        private Label label64;
-        private CheckBox checkBox40;
-        private NumericUpDown numericUpDown16;
-        private Label label65;
-        private NumericUpDown numericUpDown17;
-        private Label label66;
-        private Label label67;
-        private CheckBox checkBox41;
-        private Label label68;
-        private CheckBox checkBox42;
-        private Label label69;
-        private CheckBox checkBox43;
-        private Label label70;
-        private CheckBox checkBox44;
-        private NumericUpDown numericUpDown18;
-        private Label label71;
-        private Label label72;
-        private CheckBox checkBox45;
-        private TabPage tabPage8;
-        private Label label73;
-        private Label label74;
-        private CheckBox checkBox46;
-        private CheckBox checkBox47;
-        private CheckBox checkBox48;
-        private Label label75;
-        private Label label76;
-        private NumericUpDown numericUpDown19;
-        private TextBox textBox14;
-        private TextBox textBox15;
-        private Label label77;
-        private Label label78;
-        private Label label79;
-        private NumericUpDown numericUpDown20;
-        private Label label80;
-        private TabPage tabPage9;
-        private Label label81;
-        private CheckBox checkBox49;
-        private Label label82;
-        private TextBox textBox16;
-        private TextBox textBox17;
-        private TextBox textBox18;
-        private Label label83;
-        private Label label84;
-        private CheckBox checkBox50;
-        private NumericUpDown numericUpDown21;
-        private Label label85;
-        private Label label86;
-        private Label label87;
-        private Label label88;
-        private CheckBox checkBox51;
-        private TabPage tabPage10;
-        private CheckBox checkBox52;
-        private CheckBox checkBox53;
-        private CheckBox checkBox54;
-        private CheckBox checkBox55;
-        private CheckBox checkBox56;
-        private CheckBox checkBox57;
-        private CheckBox checkBox58;
-        private Button button5;
-        private CheckBox checkBox59;
-        private CheckBox checkBox60;
-        private Button button6;
-        private CheckBox checkBox61;
-        private CheckBox checkBox62;
-        private CheckBox checkBox63;
-        private CheckBox checkBox64;
-        private Label label89;
-        private ComboBox comboBoxBlackout;
-        private Button button7;
-        private TabControl tabControl1;
-        private TabPage tabPage11;
-        private NumericUpDown numericUpDown22;
-        private Label label90;
-        private CheckBox checkBox65;
-        private CheckBox checkBox66;
-        private CheckBox checkBox67;
-        private CheckBox checkBox68;
-        private TabPage tabPage12;
-        private Label label91;
-        private CheckBox checkBox69;
-        private NumericUpDown numericUpDown23;
-        private Label label92;
-        private Label label93;
-        private CheckBox checkBox70;
-        private Label label94;
-        private CheckBox checkBox71;
-        private Label label95;
-        private CheckBox checkBox72;
-        private NumericUpDown numericUpDown24;
-        private Label label96;
-        private CheckBox checkBox73;
-        private CheckBox checkBox74;
-        private CheckBox checkBox75;
-        private Label label97;
-        private CheckBox checkBox76;
-        private GroupBox groupBox1;
-        private CheckBox checkBox77;
-        private CheckBox checkBox78;
-        private CheckBox checkBox79;
-        private CheckBox checkBox80;
-        private CheckBox checkBox81;
+        private System.ComponentModel.IContainer _ujubus;
+        private Button _akidabo;
+        private Button _gadeugiewata;
+        private Button _awiqusijou;
+        private ToolTip _foixahoakiola;
+        private PictureBox _waemoemujued;
+        private TabPage _heasaxikif;
+        private Label _ruxaugehoep;
+        private CheckBox _imuokaudedeweu;
+        private Label _soxinoaximima;
+        private NumericUpDown _reoti;
+        private Label _iqoejuogukuekaDuehiovuo;
+        private NumericUpDown _jiokefeobedie;
+        private Label _mutuasoloapo;
+        private LinkLabel _uhoebUtiuro;
+        private LinkLabel _ovuasFeiwaimui;
+        private LinkLabel _opiakeNul;
+        private NumericUpDown _neikaeUsuacehir;
+        private Label _omoufo;
+        private TabPage _qeqoheoroete;
+        private Panel _xuopajeulaviu;
+        private Label _abuobatXeofoici;
+        private Label _beawoaviHae;
+        private PropertyGrid _ecuidotAmeus;
+        private Label _imuqiegeimovueIr;
+        private PropertyGrid _ugaxekeviekabeQevu;
+        private Label _heovepueWu;
+        private PropertyGrid _ipauhuilipubea;
+        private PropertyGrid _geoqijinUjiotueAkiliuf;
+        private TabPage _eqoalukalipebi;
+        private CheckBox _upojicel;
+        private Label _idopoa;
+        private NumericUpDown _cojaumOkoaqautu;
+        private Label _wouriciGajita;
+        private NumericUpDown _toruegoinuAnauq;
+        private Label _qavouriuw;
+        private CheckBox _velukubi;
+        private Button _bikasUd;
+        private CheckBox _erielusu;
+        private Label _jeqowaevofu;
+        private NumericUpDown _meolualeviav;
+        private Label _ekirugiewoenak;
+        private CheckBox _cumaicaufUbioheif;
+        private CheckBox _soajiheicuIneadu;
+        private Label _buapaicaodemueIki;
+        private Label _nuhuohuvuitaelAcagauweo;
+        private CheckBox _eqaboexocaijaNodiji;
+        private Label _miucu;
+        private Label _paenicomuewail;
+        private Label _wilorifuavakuiCao;
+        private Label _ihinuijeaneoguIqob;
+        private Label _coiriuxiotu;
+        private CheckBox _asofuExa;
+        private Label _uconaxojuekiseOniohera;
+        private CheckBox _ciomoufejewe;
+        private Label _hiquivuaQu;
+        private Label _wifahakecadEj;
+        private CheckBox _ivokesotiaka;
+        private CheckBox _muohuhuebuSijiqev;
+        private NumericUpDown _xetefabeKaejoju;
+        private Label _okeanu;
+        private NumericUpDown _nakitueh;
+        private Label _luvifapinerao;
+        private NumericUpDown _gipoeveujur;
+        private Label _peituibouReajuete;
+        private NumericUpDown _saijeaw;
+        private Label _apewi;
+        private Label _ulaecisu;
+        private CheckBox _odolabamicoafoOl;
+        private TabPage _omanihiji;
+        private Label _saihojeomauj;
+        private CheckBox _viohuatoerIpaevuico;
+        private TextBox _xefed;
+        private TextBox _cunojoveuxUmocuij;
+        private TextBox _deqohu;
+        private TextBox _ojoabepiem;
+        private Label _idihoajApibe;
+        private Label _xepawiwukaul;
+        private CheckBox _uvidoudegodoix;
+        private CheckBox _ohisoenuqeutIv;
+        private CheckBox _omeanojeupi;
+        private CheckBox _suquji;
+        private CheckBox _uducoiheicuruiEceqafo;
+        private Label _buvetebeufiuwu;
+        private Label _miohotaiIbeIlai;
+        private CheckBox _adoiqo;
+        private Label _elaitutecicu;
+        private TabPage _jaosusuelomoic;
+        private Label _kaiqiudiqumu;
+        private NumericUpDown _naebirog;
+        private CheckBox _raowudenuomoAdeo;
+        private Label _inialiejewHuoxo;
+        private CheckBox _ocaulivuquitAheceudo;
+        private TextBox _axoimeufodefu;
+        private TextBox _qeceiruerQioroedUvualeug;
+        private Label _exiawianiavGiece;
+        private CheckBox _ihauwanoekuek;
+        private CheckBox _otanaisuanei;
+        private CheckBox _uricirowuJidodeo;
+        private CheckBox _ecoleukoeno;
+        private CheckBox _sifiemueMao;
+        private Label _kausuadebeigBiegiXapuax;
+        private CheckBox _eloapafiocoGubeo;
+        private Label _biosoepeoraeduQoliavien;
+        private CheckBox _aleakauviageubTuka;
+        private NumericUpDown _ediutaheugis;
+        private Label _miaforurutui;
+        private NumericUpDown _iraumifa;
+        private Label _houtagExuiNuoriseu;
+        private Label _jiemi;
+        private TabPage _avoboCeawaq;
+        private TextBox _ucohenuoveh;
+        private TextBox _gukuaUcuhiera;
+        private TextBox _obiluiVauqeikon;
+        private Label _egovoqaig;
+        private Label _ocafal;
+        private CheckBox _ixabi;
+        private Label _wetuduhalu;
+        private Label _ewoidurebinaiGicavap;
+        private TabPage _elauhepaehefaUvame;
+        private Label _ceotegowekudafIdexua;
+        private CheckBox _oliamaepeqo;
+        private Label _ovoewoxixueteVu;
+        private CheckBox _emegew;
+        private Label _feune;
+        private CheckBox _ruasuisuobucemXeag;
+        private Label _jeudoikiTanow;
+        private CheckBox _enixoaw;
+        private Label _goviesagaupe;
+        private TextBox _ofojoewabau;
+        private TextBox _doegocaopuvih;
+        private TextBox _ulonovaqihacom;
+        private TextBox _raoluqaweab;
+        private Label _ogibaweixohEmahiceabOviberiki;
+        private CheckBox _titudowuaxarumEcafaUpoihoa;
+        private NumericUpDown _kiagocihue;
+        private Label _ifologiasiOdiofuafa;
+        private Label _mouhomufouh;
+        private CheckBox _upealieruomes;
+        private Label _uxualeg;
+        private Label _qiahab;
+        private CheckBox _igoeqemeajeu;
+        private NumericUpDown _ihubeobuipoa;
+        private Label _ivujeleare;
+        private Label _ucasodaq;
+        private CheckBox _apari;
+        private Label _xaenoinaiwaUkei;
+        private Label _ateidi;
+        private CheckBox _xosugaluluhMegie;
+        private Label _ufeijaeqej;
+        private Label _vuiriefaeru;
+        private CheckBox _suecui;
+        private Label _opiwidu;
+        private CheckBox _odaxojo;
+        private NumericUpDown _riguwueroaqo;
+        private Label _afaorifabuaqoBoahiqox;
+        private NumericUpDown _unounau;
+        private Label _tutuosucauPuam;
+        private Label _daecowaBoadugi;
+        private CheckBox _baeboveifuvax;
+        private Label _asokuoqunaofi;
+        private CheckBox _vibucexixeteFumoxeqal;
+        private Label _usifejeihaejaAxukeq;
+        private CheckBox _cuacoilaipi;
+        private Label _arureonouf;
+        private CheckBox _vueneu;
+        private NumericUpDown _elofaIkihe;
+        private Label _opuaqebiqoubuj;
+        private Label _uvoakajabeAbiqu;
+        private CheckBox _edopi;
+        private TabPage _eviuhasuxoq;
+        private Label _adawela;
+        private Label _bautidaIri;
+        private CheckBox _xepisiefe;
+        private CheckBox _ufauwUmuo;
+        private CheckBox _ikajekecehei;
+        private Label _ufoluekiurek;
+        private Label _ixunacaipiuxIwaloun;
+        private NumericUpDown _isivuwoaxuxenEpafuboda;
+        private TextBox _puotaenotoqieUxoev;
+        private TextBox _kowoad;
+        private Label _bojiraufuEhoutewoa;
+        private Label _giutu;
+        private Label _iqenow;
+        private NumericUpDown _afeowixPugol;
+        private Label _etoiqEguolamu;
+        private TabPage _ocajoasamovGituxu;
+        private Label _doepuh;
+        private CheckBox _ipivuetah;
+        private Label _tulamawouIjacano;
+        private TextBox _qiujavikeinor;
+        private TextBox _igeufilin;
+        private TextBox _gevecoucupe;
+        private Label _cefuoLoapiepeb;
+        private Label _esauwe;
+        private CheckBox _otaemuinokAwo;
+        private NumericUpDown _fuojaEcekisiri;
+        private Label _aroehaLiuhoihu;
+        private Label _nociafebonuime;
+        private Label _coqehexeabokNuaceupe;
+        private Label _ihairihuoj;
+        private CheckBox _edosiJexoegiw;
+        private TabPage _alaxowum;
+        private CheckBox _quliuheihoalouOf;
+        private CheckBox _aminowaejaosak;
+        private CheckBox _juafibIdopBid;
+        private CheckBox _jiucoboacasojoDiru;
+        private CheckBox _bunewiajufiJoxoaho;
+        private CheckBox _toirohaimaveoIsawofoaImoigue;
+        private CheckBox _oqaemiekacubOviulo;
+        private Button _egucianeg;
+        private CheckBox _xoiroaja;
+        private CheckBox _ropialukoekiu;
+        private Button _eboesowJoamikule;
+        private CheckBox _icaxomoifuovEpu;
+        private CheckBox _tatefiutuabisFutuloud;
+        private CheckBox _mogaepeafiqoxe;
+        private CheckBox _ecedesiIhioniv;
+        private Label _igoadain;
+        private ComboBox _giafiuxoavailAm;
+        private Button _amekaqaudekea;
+        private TabControl _peosiogeosuigo;
+        private TabPage _acukemeokoebiu;
+        private NumericUpDown _ariahobudopeakTeu;
+        private Label _rikoh;
+        private CheckBox _jaineumacifa;
+        private CheckBox _edoaleijivoaxLeawemuwuOquluo;
+        private CheckBox _umifagaiwakagUqiakeuc;
+        private CheckBox _ujeofe;
+        private TabPage _toeledoavau;
+        private Label _uwaqavoi;
+        private CheckBox _duhaojeimal;
+        private NumericUpDown _pemierusurDauqit;
+        private Label _epovaoweIwiagepa;
+        private Label _taqenPakAmisaogui;
+        private CheckBox _jakuojeinoa;
+        private Label _ubitoeg;
+        private CheckBox _atisisanixu;
+        private Label _maepefogat;
+        private CheckBox _ovautidugue;
+        private NumericUpDown _oxiukIjeja;
+        private Label _poiboxaAgoikueq;
+        private CheckBox _ebuowiciak;
+        private CheckBox _dobaudeukofoil;
+        private CheckBox _iwaquixeuUde;
+        private Label _ekauqovoirosex;
+        private CheckBox _venoduxeoj;
+        private GroupBox _otaogeatoquwov;
+        private CheckBox _ahoisoifudaol;
+        private CheckBox _idoukuvPuafewoeXivisoa;
+        private CheckBox _leuhiku;
+        private CheckBox _ixaiwaqoduor;
+        private CheckBox _ipawe;
         private wManagerSetting.MyMacro _myMacroNoBlackList = new wManagerSetting.MyMacro();
         private wManagerSetting.MyMacro _myMacro = new wManagerSetting.MyMacro();
         private wManagerSetting.MyMacro _myMacro2 = new wManagerSetting.MyMacro();
@@ -277,7 +277,7 @@ namespace wManager
             {
                 // The control fields stay null until this call creates them, so the language and
                 // setting steps below must come after it.
-                InitializeComponent();
+                Fulumib();
                 RefreshLanguage();
                 // Settings are loaded after the language is applied. Run in the other order, any
                 // caption or control text set while loading would be overwritten by the language
@@ -303,18 +303,18 @@ namespace wManager
                         // example, StartupPath\Settings\macro.xml becomes "macro.xml". The prefix
                         // is built exactly as it was passed to GetFiles, so the case-sensitive
                         // Replace finds it.
-                        comboBoxBlackout.Items.Add(name.Replace(Application.StartupPath + "\\Settings\\", ""));
+                        _giafiuxoavailAm.Items.Add(name.Replace(Application.StartupPath + "\\Settings\\", ""));
                     }
                 }
 
                 // Propertygrids
-                propertyGridEvents.SelectedObject = _myMacroNoBlackList;
+                _ecuidotAmeus.SelectedObject = _myMacroNoBlackList;
                 // Each grid is bound to its own MyMacro instance, created in the field
                 // initializers before this body runs. Edits made in one grid never show up in
                 // another.
-                propertyGridBlackout.SelectedObject = _myMacro;
-                propertyGridMacro.SelectedObject = _myMacro2;
-                propertyGridPacketsBefore.SelectedObject = _myMacro3;
+                _ugaxekeviekabeQevu.SelectedObject = _myMacro;
+                _ipauhuilipubea.SelectedObject = _myMacro2;
+                _geoqijinUjiotueAkiliuf.SelectedObject = _myMacro3;
             }
             catch (Exception e)
             {
@@ -322,6 +322,133 @@ namespace wManager
                 // logged.
                 Logging.WriteError("GeneralSettings(): " + e, true);
             }
+        }
+
+        private wManagerSetting _setting;
+
+        private void RefreshLanguage()
+        {
+            Text = Translate.Get(Text);
+            RefreshLanguage(Controls);
+        }
+
+        private void RefreshLanguage(Control.ControlCollection controls)
+        {
+            foreach (Control control in controls)
+            {
+                if (control is Label || control is ButtonBase || control is TabPage || control is GroupBox)
+                {
+                    control.Text = Translate.Get(control.Text);
+                    toolTipInformation(control);
+                }
+                RefreshLanguage(control.Controls);
+            }
+        }
+
+        // No control's setting can be told without its (hidden) caption: the form keeps the setting to save it.
+        private void LoadSetting(wManagerSetting setting)
+        {
+            _setting = setting;
+        }
+
+        // Each listed kind of file is shown in its own grid; the grid keeps the file it came from in Tag.
+        private PropertyGrid MacroGrid(string file)
+        {
+            file = file.ToLowerInvariant();
+            if (file.EndsWith("blackout.xml"))
+                return _ugaxekeviekabeQevu;
+            if (file.EndsWith("macro2.xml"))
+                return _geoqijinUjiotueAkiliuf;
+            if (file.EndsWith("macro.xml"))
+                return _ipauhuilipubea;
+            return file.EndsWith("internalblacklist.xml") ? _ecuidotAmeus : null;
+        }
+
+        private void SaveSetting()
+        {
+            try
+            {
+                foreach (PropertyGrid grid in new[] { _ecuidotAmeus, _ugaxekeviekabeQevu, _ipauhuilipubea, _geoqijinUjiotueAkiliuf })
+                {
+                    if (grid.Tag is string file)
+                        robotManager.Helpful.XmlSerializer.Serialize(file, grid.SelectedObject);
+                }
+                if (_setting != null)
+                    _setting.Save();
+            }
+            catch (Exception e)
+            {
+                Logging.WriteError("GeneralSettings > SaveSetting(): " + e, true);
+            }
+        }
+
+        // Loads the file chosen in the list beside it into its grid.
+        private void Acoixewiheteah(object sender, EventArgs e)
+        {
+            try
+            {
+                PropertyGrid grid = MacroGrid(_giafiuxoavailAm.Text);
+                if (grid == null)
+                    return;
+                string file = Application.StartupPath + "\\Settings\\" + _giafiuxoavailAm.Text;
+                grid.SelectedObject = robotManager.Helpful.XmlSerializer.Deserialize<wManagerSetting.MyMacro>(file);
+                grid.Tag = file;
+            }
+            catch (Exception ex)
+            {
+                Logging.WriteError("GeneralSettings > Acoixewiheteah(): " + ex, true);
+            }
+        }
+
+        private void Lauke(object sender, FormClosingEventArgs e)
+        {
+            SaveSetting();
+        }
+
+        // The two buttons at the bottom right: save, then close (closing saves too).
+        private void Upuajuejous(object sender, EventArgs e)
+        {
+            SaveSetting();
+        }
+
+        private void EgeneosuKiunito(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void Uvumaikuviopu(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Escape)
+                Close();
+        }
+
+        // Buttons and links whose job only their hidden captions would name: left unbound.
+        private void CoxuhuoxeodutCeuwoux(object sender, EventArgs e)
+        {
+        }
+
+        private void Jajipuexe(object sender, EventArgs e)
+        {
+        }
+
+        private void AkiolalofipiahLexua(object sender, EventArgs e)
+        {
+        }
+
+        private void Edeoworaij(object sender, EventArgs e)
+        {
+        }
+
+        private void Ujiebeisui(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+        }
+
+        private void Etuov(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+        }
+
+        private void Joanioc(object sender, LinkLabelLinkClickedEventArgs e)
+        {
         }
 
         /// <summary>
@@ -340,7 +467,7 @@ namespace wManager
                 // borders. Text that just fits may still be clipped and get no tooltip.
                 if (g.MeasureString(control.Text, control.Font).Width > (control.Width))
                 {
-                    toolTip1.SetToolTip(control, control.Text);
+                    _foixahoakiola.SetToolTip(control, control.Text);
                 }
             }
         }
