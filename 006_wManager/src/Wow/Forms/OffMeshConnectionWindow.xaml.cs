@@ -5,7 +5,7 @@ using MessageBox = System.Windows.Forms.MessageBox;
 using System.Windows;
 using wManager.Wow.Enums;
 using wManager.Wow.Helpers;
-using wManager.Wow.Helpers.PathFinder;
+using static wManager.Wow.Helpers.PathFinder;
 using robotManager.Helpful;
 
 

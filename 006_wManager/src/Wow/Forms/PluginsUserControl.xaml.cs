@@ -6,7 +6,7 @@ using System.IO;
 using System.Globalization;
 using wManager.Plugin;
 using rStyle;
-using wManagerSetting;
+using static wManager.wManagerSetting;
 using Application = System.Windows.Forms.Application;
 using robotManager.Helpful;
 using MessageBox = System.Windows.MessageBox;
