@@ -29,6 +29,7 @@ namespace iBuy
             DrinkName = "Refreshing Spring Water";
             DrinkBuyCount = 3;
             DrinkCount = 20;
+            _vendors = new BindingList<Vendors>();
         }
 
         public static iBuySettings CurrentSetting { get; set; }
