@@ -503,8 +503,8 @@ namespace wManager.Wow.Helpers
                     foreach (ReportAreaStruct areaStruct in GetReportedArea(position, radius, areaType))
                     {
                         ReportNormalArea(areaStruct.Position, areaStruct.Radius);
+                        ReportedAreaList.Remove(areaStruct);
                     }
-                    RemoveAllReportedArea(areaType);
                 }
             }
             catch (Exception e)

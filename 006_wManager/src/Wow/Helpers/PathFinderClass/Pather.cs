@@ -91,9 +91,9 @@ namespace wManager.Wow.Helpers.PathFinderClass
                     // Cached tile, navigator and "locker" files are deleted when this check fails
                     // or face.txt no longer matches the server reply. face.txt is then rewritten
                     // with the reply, so the next start with the same reply keeps the cache.
-                    if (!File.Exists(path + Time.FileDate()) || (File.ReadAllText(path + @"face.txt").Trim() != iD.Trim()))
+                    if (!File.Exists(path + "face.txt") || (File.ReadAllText(path + @"face.txt").Trim() != iD.Trim()))
                     {
-                        foreach (string tileFile in Directory.GetFiles(path))
+                        foreach (string tileFile in Directory.GetFiles(_meshPath, Continent + "_*"))
                         {
                             if (tileFile.EndsWith(Usefuls.ExtensionTileMeshAndJump) ||
                                 tileFile.EndsWith(Usefuls.ExtensionNavigator) || tileFile.EndsWith("locker"))
