@@ -53,6 +53,27 @@ namespace wManager.Wow.Helpers
             return Attached.ClickTerrain(position.X, position.Y, position.Z);
         }
 
+        public static void ClickToMove(Vector3 position)
+        {
+            Attached.ClickToMove(position.X, position.Y, position.Z);
+        }
+
+        public static void StopMove()
+        {
+            Attached.StopMove();
+        }
+
+        public static void SetFacing(float facing)
+        {
+            Attached.SetFacing(facing);
+        }
+
+        /// <summary>Right-clicks the object of that guid: targets a unit (attacks it when hostile), opens an object or an NPC's window.</summary>
+        public static bool Interact(ulong guid)
+        {
+            return Attached.Interact(guid);
+        }
+
         /// <summary>The game's line test: true when the world blocks the line between the points.</summary>
         public static bool TraceLine(Vector3 from, Vector3 to)
         {

@@ -1,0 +1,133 @@
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using robotManager.Helpful;
+using wManager.Wow.ObjectManager;
+using Timer = robotManager.Helpful.Timer;
+
+namespace wManager.Wow.Helpers
+{
+    /// <summary>
+    /// Walks the character along a path by click-to-move, one point after the other, on a thread of its own.
+    /// </summary>
+    public static class MovementManager
+    {
+        private const float PointReached = 1.5f;
+        private static readonly object _lock = new object();
+        private static Thread _thread;
+        private static volatile bool _stop;
+
+        public static bool InMovement
+        {
+            get { Thread thread = _thread; return thread != null && thread.IsAlive; }
+        }
+
+        public static void Go(List<Vector3> path)
+        {
+            lock (_lock)
+            {
+                StopMove();
+                if (path == null || path.Count == 0)
+                    return;
+                List<Vector3> points = new List<Vector3>(path);
+                _stop = false;
+                _thread = new Thread(() => Follow(points)) { IsBackground = true, Name = "MovementManager" };
+                _thread.Start();
+            }
+        }
+
+        private static void Follow(List<Vector3> points)
+        {
+            try
+            {
+                foreach (Vector3 point in points)
+                {
+                    Vector3 last = ObjectManager.ObjectManager.Me.Position;
+                    Timer stuck = new Timer(3000);
+                    Hook.ClickToMove(point);
+                    while (!_stop && ObjectManager.ObjectManager.Me.Position.DistanceTo(point) > PointReached)
+                    {
+                        if (!Conditions.InGameAndConnected || ObjectManager.ObjectManager.Me.IsDead)
+                            return;
+                        Thread.Sleep(50);
+                        if (stuck.IsReady)
+                        {
+                            if (ObjectManager.ObjectManager.Me.Position.DistanceTo(last) < 1)
+                            {
+                                Logging.WriteNavigator("MovementManager: stuck before " + point);
+                                return;
+                            }
+                            last = ObjectManager.ObjectManager.Me.Position;
+                            stuck.Reset();
+                            Hook.ClickToMove(point);
+                        }
+                    }
+                    if (_stop)
+                        return;
+                }
+            }
+            catch (Exception e)
+            {
+                Logging.WriteError("MovementManager > Follow(): " + e, true);
+            }
+        }
+
+        /// <summary>
+        /// Goes straight towards the unit; a following call goes on from where the character is.
+        /// </summary>
+        public static void MoveTo(WoWUnit unit)
+        {
+            try
+            {
+                Hook.ClickToMove(unit.Position);
+            }
+            catch (Exception e)
+            {
+                Logging.WriteError("MovementManager > MoveTo(): " + e, true);
+            }
+        }
+
+        public static void Face(WoWUnit unit)
+        {
+            try
+            {
+                Vector3 me = ObjectManager.ObjectManager.Me.Position;
+                Vector3 to = unit.Position;
+                double facing = System.Math.Atan2(to.Y - me.Y, to.X - me.X);
+                Hook.SetFacing((float)(facing < 0 ? facing + 2 * System.Math.PI : facing));
+            }
+            catch (Exception e)
+            {
+                Logging.WriteError("MovementManager > Face(): " + e, true);
+            }
+        }
+
+        /// <summary>
+        /// Stops following the path and halts the character.
+        /// </summary>
+        public static void StopMove()
+        {
+            _stop = true;
+            Thread thread = _thread;
+            if (thread != null && thread != Thread.CurrentThread)
+                thread.Join(2000);
+            _thread = null;
+            StopMoveTo();
+        }
+
+        /// <summary>
+        /// Halts the current click-to-move; a path being followed clicks its next point again.
+        /// </summary>
+        public static void StopMoveTo()
+        {
+            try
+            {
+                Hook.StopMove();
+            }
+            catch (Exception e)
+            {
+                Logging.WriteError("MovementManager > StopMoveTo(): " + e, true);
+            }
+        }
+    }
+}
