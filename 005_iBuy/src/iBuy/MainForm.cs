@@ -1,3 +1,4 @@
+using System.Reflection;
 using System.Windows.Forms;
 using robotManager.Helpful;
 
@@ -13,14 +14,14 @@ namespace iBuy
             Text = "iBuy";
             Width = 760;
             Height = 480;
-            Controls.Add(new DataGridView { Name = "Vendors", Dock = DockStyle.Fill, DataSource = _settings._vendors });
+            Controls.Add(new DataGridView { Name = "Vendors", Dock = DockStyle.Fill, AllowUserToAddRows = false, DataSource = _settings._vendors });
             var items = new TableLayoutPanel { Dock = DockStyle.Top, AutoSize = true, ColumnCount = 4 };
             foreach (string header in new[] { "", "Name", "Count", "Buy count" })
                 items.Controls.Add(new Label { Text = header, AutoSize = true });
             foreach (string item in new[] { "Food", "Drink", "Ammo" })
             {
-                items.Controls.Add(new Label { Text = item, AutoSize = true });
-                items.Controls.Add(Bound(new TextBox { Width = 220 }, "Text", item + "Name"));
+                items.Controls.Add(new Label { Text = item, AutoSize = true, Anchor = AnchorStyles.Left });
+                items.Controls.Add(TextField(item + "Name", 220));
                 items.Controls.Add(Number(item + "Count"));
                 items.Controls.Add(Number(item + "BuyCount"));
             }
@@ -29,7 +30,7 @@ namespace iBuy
             for (int i = 0; i < fields.Length; i += 2)
             {
                 vendor.Controls.Add(new Label { Text = fields[i + 1], AutoSize = true, Padding = new Padding(0, 6, 0, 0) });
-                vendor.Controls.Add(fields[i].EndsWith("Name") ? Bound(new TextBox { Width = 130 }, "Text", fields[i]) : Number(fields[i]));
+                vendor.Controls.Add(fields[i].EndsWith("Name") ? TextField(fields[i], 130) : Number(fields[i]));
             }
             var add = new Button { Name = "Add", Text = "Add vendor", AutoSize = true };
             add.Click += (o, e) => _settings._vendors.Add(new Vendors
@@ -45,16 +46,21 @@ namespace iBuy
             Controls.Add(vendor);
         }
 
-        private Control Number(string property)
+        // By hand, not through DataBindings: those find properties ignoring case, and ammoName would edit AmmoName.
+        private Control TextField(string property, int width)
         {
-            return Bound(new NumericUpDown { Minimum = -100000, Maximum = 100000, Width = 75 }, "Value", property);
+            PropertyInfo p = typeof(iBuySettings).GetProperty(property);
+            var box = new TextBox { Name = property, Width = width, Text = (string)p.GetValue(_settings) };
+            box.TextChanged += (o, e) => p.SetValue(_settings, box.Text);
+            return box;
         }
 
-        private Control Bound(Control control, string value, string property)
+        private Control Number(string property)
         {
-            control.Name = property;
-            control.DataBindings.Add(value, _settings, property, true, DataSourceUpdateMode.OnPropertyChanged);
-            return control;
+            PropertyInfo p = typeof(iBuySettings).GetProperty(property);
+            var number = new NumericUpDown { Name = property, Minimum = -100000, Maximum = 100000, Width = 75, Value = (int)p.GetValue(_settings) };
+            number.ValueChanged += (o, e) => p.SetValue(_settings, (int)number.Value);
+            return number;
         }
     }
 }
