@@ -1121,7 +1121,7 @@ namespace wManager.Wow.Helpers
                     "i= 1;",
                     "SPECIESID = " + petSpeciesID + ";",
                     "L = C_PetJournal.GetNumPets();",
-                    "while i < L do",
+                    "while i <= L do",
                     "findID = C_PetJournal.FindPetIDByIndex(i);",
                     "if not findID then return false end",
                     "speciesID, cN, lvl, xp, mxp, dI, isFv, name, icn, pType, petID = C_PetJournal.GetPetInfoByPetID(findID)",
