@@ -3,8 +3,10 @@ using System.IO;
 using System.IO.Compression;
 using System.Linq;
 using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Linq;
+using Launcher;
 using robotManager.FiniteStateMachine;
 using wManager;
 using wManager.Plugin;
@@ -47,13 +49,18 @@ namespace Tests
                                     "<AmmoCount>100</AmmoCount><AmmoBuyCount>1</AmmoBuyCount><_vendors>" + vendors + "</_vendors></iBuySettings>");
         }
 
-        private static void LoadIBuy(bool enabled)
+        private static void Enable(bool enabled)
         {
             wManagerSetting.CurrentSetting.PluginsSettings = new List<wManagerSetting.PluginSetting> { new wManagerSetting.PluginSetting { FileName = "iBuy.dll", Actif = enabled } };
             string tile = Application.StartupPath + Usefuls.MeshesFolder + @"\ShopMap_32_32" + Usefuls.ExtensionTileMeshAndJump;
             Directory.CreateDirectory(Path.GetDirectoryName(tile));
             using (var gz = new GZipStream(File.Create(tile), CompressionMode.Compress))
                 gz.Write(Encoding.ASCII.GetBytes("RDTILE 32 32 0"), 0, 14);
+        }
+
+        private static void LoadIBuy(bool enabled)
+        {
+            Enable(enabled);
             PluginsManager.LoadPlugins();
             var engine = new Engine();
             engine.AddState(new Idle());
@@ -71,13 +78,23 @@ namespace Tests
             GameCoreTests.StartWorld(World("Buyer"));
             wManagerSetting.CurrentSetting.DoNotSellList.Clear();
             Settings("Buyer", 5);
-            LoadIBuy(true);
+            Enable(true);
+            Bot.Start();
+            try
+            {
+                var timeOut = new robotManager.Helpful.Timer(60000);
+                while (!timeOut.IsReady && Counts()[2] < 250)
+                    Thread.Sleep(100);
+            }
+            finally
+            {
+                Bot.Stop();
+            }
             Assert.Equal(new[] { 7, 6, 250 }, Counts());
             Assert.Equal(10000 - 5 * 25 - 5 * 25 - 10, Lua.LuaDoString<int>("return GetMoney()"));
             Assert.True(ObjectManager.Me.Position.DistanceTo(new robotManager.Helpful.Vector3(-100, -80, 0)) < 6);
             wManagerSetting.Load();
             Assert.Equal(new[] { "Tough Jerky", "Refreshing Spring Water", "Light Shot" }, wManagerSetting.CurrentSetting.DoNotSellList);
-            PluginsManager.DisposeAllPlugins();
             wManagerSetting.CurrentSetting.PluginsSettings.Clear();
             wManagerSetting.CurrentSetting.Save();
         }
