@@ -115,7 +115,7 @@ namespace wManager.Wow.Class
                 if (string.IsNullOrWhiteSpace(itemDescription))
                     return;
 
-                string[] itemDescriptions = itemDescription.Split(Convert.ToChar("#$%"));
+                string[] itemDescriptions = itemDescription.Split(new[] { "#$%" }, StringSplitOptions.None);
                 ItemName = itemDescriptions[0];
                 ItemLink = itemDescriptions[1];
                 ItemRarity = Others.ParseInt(itemDescriptions[2]);
