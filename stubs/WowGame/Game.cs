@@ -158,6 +158,7 @@ namespace WowGame
             {
                 Frame();
                 _frameLocked = true;
+                _dirty = true;
             }
         }
 
@@ -167,6 +168,7 @@ namespace WowGame
             {
                 _frameLocked = false;
                 _lastMs = _clock.ElapsedMilliseconds;
+                _dirty = true;
             }
         }
 
