@@ -72,7 +72,7 @@ namespace Tests
             Assert.Contains("GOSSIP_SHOW, index in code=" + (int)LuaEventsId.GOSSIP_SHOW + Environment.NewLine, EventsLua.DumpEventsId());
             int before = EventsLua.UsedCountByStringId("player_target_changed");
             Thread.Sleep(40);
-            Lua.LuaDoString("TargetNearestEnemy() ClearTarget()");
+            Lua.LuaDoString("TargetByName('Mottled Boar') ClearTarget()");
             Thread.Sleep(40);
             Assert.Equal(before + 2, EventsLua.UsedCountByLuaEventsId(LuaEventsId.PLAYER_TARGET_CHANGED));
             Assert.Equal(before + 2, EventsLua.UsedCountById((int)LuaEventsId.PLAYER_TARGET_CHANGED));
@@ -85,7 +85,7 @@ namespace Tests
                 EventsLua.AttachEventLua(LuaEventsId.PLAYER_TARGET_CHANGED, context => ran.Set());
                 Thread.Sleep(400);
                 Assert.False(ran.IsSet);
-                Lua.LuaDoString("TargetNearestEnemy()");
+                Lua.LuaDoString("TargetByName('Mottled Boar')");
                 Assert.True(ran.Wait(3000));
             }
             finally

@@ -278,6 +278,10 @@ function GetSpellCooldown(id, kind)
     return st, du, 1
 end
 function CastSpellByName(name, onSelf) return castSpell(P, findSpell(name), onSelf and P or nil) end
+function CastSpell(i, kind)
+    local b, c = book(kind)
+    return c and castSpell(c, b[i])
+end
 function SpellIsTargeting() return P.pendingGround ~= nil end
 function SpellStopTargeting() P.pendingGround = nil end
 function SpellStopCasting()
