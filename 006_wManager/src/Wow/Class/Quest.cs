@@ -443,7 +443,7 @@ namespace wManager.Wow.Class
                 // True once no quest id remains in the log.
                 return !HasQuest();
             }
-            return true;
+            return false;
         }
 
         /// <summary>
