@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Configuration;
 using System.IO;
 using robotManager.Helpful;
-using wManager.Wow;
+using ObjectManager = wManager.Wow.ObjectManager;
 using wManager.Wow.Helpers;
 
 [Serializable]

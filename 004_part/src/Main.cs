@@ -167,6 +167,10 @@ public class Main : ICustomClass
                                 if (r.ExecuteStep())
                                     break;
                         }
+                        else
+                            foreach (var r in Me.Level < 40 ? LessThan40 : GreaterThan40)
+                                if (r.ExecuteStep())
+                                    break;
 
                         // This unlocks the frame if it is locked at all, whether this pass locked
                         // it or not, so the next sleep never holds the frame.

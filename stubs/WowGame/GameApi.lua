@@ -174,6 +174,7 @@ end
 
 local function effect(c, s, t)
     if s.damage then damage(c, t, s.damage) end
+    if s.resurrect and not alive(t) then t.health = min(t.maxHealth, s.resurrect) end
     if s.heal and alive(t) then
         t.health = min(t.maxHealth, t.health + s.heal)
         fire("UNIT_HEALTH", token(t))
@@ -247,7 +248,7 @@ local function castSpell(c, s, t, pos)
         local tg = W.byGuid[c.target]
         if s.self then t = c
         elseif harmful(s) then t = tg
-        else t = (tg and tg.reaction >= 4 and alive(tg)) and tg or c end
+        else t = (tg and tg.reaction >= 4 and (alive(tg) or s.resurrect)) and tg or c end
     end
     if harmful(s) and not pos and not attackable(t) then return fail("Invalid target.") end
     if t and t ~= c and (s.range or 0) > 0 and dist(c, t) > s.range then return fail("Out of range.") end

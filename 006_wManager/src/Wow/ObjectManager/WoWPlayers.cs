@@ -47,9 +47,10 @@ namespace wManager.Wow.ObjectManager
             get { return (int)ReadUInt32(Offsets.Object.ComboPoints); }
         }
 
+        /// <summary>The later clients' astral power (no memory slot here): their UnitPower, 0 where the game has none.</summary>
         public int AstralPower
         {
-            get { return GetPowerByPowerType(PowerType.AstralPower); }
+            get { return Lua.LuaDoString<int>("return UnitPower and UnitPower('player', 8) or 0"); }
         }
 
         public bool GetMove
