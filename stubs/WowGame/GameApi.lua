@@ -148,6 +148,7 @@ local function die(u)
         fire("PLAYER_DEAD")
     else
         if u.guid == P.target then P.attacking, P.autoRepeat = false, nil end
+        u.target = 0
         fire("CHAT_MSG_COMBAT_HOSTILE_DEATH", u.name .. " dies.")
     end
 end

@@ -1,0 +1,215 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using robotManager.Helpful;
+using robotManager.Products;
+using wManager;
+using wManager.Wow.Helpers;
+using wManager.Wow.ObjectManager;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Each fight class loaded by the program's loader against a world of its own; the test plays FightBG's part
+    /// (Fight.InFight) and reads the world, and the casts the game took (its CastSpellByName, logged in casts).
+    /// </summary>
+    public class FightClassTests
+    {
+        private const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance;
+
+        private static List<string> Casts()
+        {
+            return Lua.LuaDoString<string[]>("return casts").ToList();
+        }
+
+        private static void Until(Func<bool> condition, int ms = 4000)
+        {
+            var sw = Stopwatch.StartNew();
+            while (!condition() && sw.ElapsedMilliseconds < ms)
+                Thread.Sleep(50);
+            Assert.True(condition());
+        }
+
+        private static void Run(string fightClass, string world, Action<Func<object>> test, Action prepare = null)
+        {
+            GameCoreTests.StartWorld(world);
+            Lua.LuaDoString("casts = {} local cast = CastSpellByName " +
+                            "function CastSpellByName(n, s) local ok = cast(n, s) if ok then casts[#casts + 1] = n end return ok end");
+            wManagerSetting.CurrentSetting.CustomClass = fightClass;
+            prepare?.Invoke();
+            Products.IsStarted = true;
+            Fight.InFight = false;
+            try
+            {
+                Assert.True(CustomClass.LoadCustomClass());
+                test(() => typeof(CustomClass).GetField("_instance", Any).GetValue(null));
+            }
+            finally
+            {
+                CustomClass.DisposeCustomClass();
+                Fight.InFight = false;
+                Products.IsStarted = false;
+            }
+        }
+
+        [Fact]
+        public void BoomkinTakesItsFormThenKeepsDotsAndChoosesBySurroundingsPowerAndHealth()
+        {
+            const string world = @"return { realm = 'Testrealm',
+    player = { guid = 16, name = 'Boomkin', class = 'DRUID', level = 60, health = 1000, maxHealth = 2000, mana = 5000, astral = 70,
+        target = 256, spells = {
+        { id = 24858, name = 'Moonkin Form', self = true, aura = true, gcd = false },
+        { id = 8921, name = 'Moonfire', range = 40, damage = 1, gcd = false, aura = { debuff = true, duration = 60 } },
+        { id = 93402, name = 'Sunfire', range = 40, gcd = false, aura = { debuff = true, duration = 60 } },
+        { id = 78674, name = 'Starsurge', range = 40, damage = 1, gcd = false },
+        { id = 191034, name = 'Starfall', ground = true, radius = 20, damage = 50, gcd = false },
+        { id = 202771, name = 'Full Moon', range = 40, damage = 1, gcd = false },
+        { id = 202768, name = 'Half Moon', range = 40, damage = 1, gcd = false },
+        { id = 202767, name = 'New Moon', range = 40, damage = 1, gcd = false },
+        { id = 190984, name = 'Solar Wrath', range = 40, damage = 1, gcd = false },
+        { id = 22812, name = 'Barkskin', self = true, cooldown = 60, gcd = false, aura = true },
+        { id = 108238, name = 'Renewal', self = true, cooldown = 90, gcd = false, heal = 600 } } },
+    units = { { guid = 256, name = 'Boss Boar', health = 3000, reaction = 'Hostile', x = 8, target = 16, damage = 100, range = 10, attackSpeed = 0.3 },
+        { guid = 257, name = 'Add', health = 40, reaction = 'Hostile', x = 20, target = 16 },
+        { guid = 258, name = 'Add', health = 40, reaction = 'Hostile', x = 20, y = 5, target = 16 },
+        { guid = 259, name = 'Add', health = 40, reaction = 'Hostile', x = 20, y = -5, target = 16 },
+        { guid = 260, name = 'Add', health = 40, reaction = 'Hostile', x = 24, target = 16 } } }";
+            Run("Boomkin.dll", world, instance =>
+            {
+                Until(() => ObjectManager.Me.HaveBuff("Moonkin Form"));
+                Thread.Sleep(200);
+                Assert.Equal(new[] { "Moonkin Form" }, Casts());
+
+                Fight.InFight = true;
+                Until(() => Casts().Contains("Renewal"));
+                List<string> casts = Casts();
+                WoWUnit boss = ObjectManager.Target;
+                Assert.True(boss.HaveDebuff("Moonfire") && boss.HaveDebuff("Sunfire"));
+                Assert.True(casts.IndexOf("Starfall") < casts.IndexOf("Starsurge"));
+                Assert.Equal(4, ObjectManager.GetObjectWoWUnit().Count(u => u.Name == "Add" && u.IsDead));
+                Assert.Equal(70, ObjectManager.Me.AstralPower);
+                Assert.True(casts.Contains("Half Moon") && casts.Contains("New Moon") && !casts.Contains("Full Moon") && casts.Contains("Solar Wrath"));
+                Assert.True(casts.IndexOf("Moonfire") < casts.IndexOf("Renewal") && casts.IndexOf("Barkskin") < casts.IndexOf("Renewal"));
+
+                // The system hot key can't be pressed here (no user32): the handler is reached through the hook's event.
+                object main = instance();
+                object hook = main.GetType().GetField("_hookKeybindingsSpells", Any).GetValue(main);
+                var pressed = (EventHandler<KeyPressedEventArgs>)hook.GetType().GetField("KeyPressed", Any).GetValue(hook);
+                TextWriter console = Console.Out;
+                var log = new StringWriter();
+                Console.SetOut(log);
+                try
+                {
+                    pressed(hook, new KeyPressedEventArgs(ModifierKeys.Alt, Keys.Q));
+                }
+                finally
+                {
+                    Console.SetOut(console);
+                }
+                Assert.False((bool)main.GetType().GetField("_spellsActivated", Any).GetValue(main));
+                Assert.Contains("[CombatRoutine] Spells is desactivated.", log.ToString());
+            });
+        }
+
+        private const string FeralWorld = @"return { realm = 'Testrealm',
+    player = { guid = 16, name = 'Feraltest', class = 'DRUID', level = 30, health = 1000, mana = 1000, rage = 100, energy = 100, speed = 30,
+        target = 256, talentPoints = 1, talents = { { tab = 2, name = 'Feral Instinct', maxRank = 1,
+            teaches = { id = 17392, name = 'Faerie Fire (Feral)', rank = 3, range = 10, gcd = false, aura = { debuff = true, duration = 40 } } } },
+        spells = { { id = 1126, name = 'Mark of the Wild', range = 30, gcd = false, aura = true },
+        { id = 467, name = 'Thorns', range = 30, gcd = false, aura = true },
+        { id = 16864, name = 'Omen of Clarity', self = true, gcd = false, aura = true },
+        { id = 5487, name = 'Bear Form', self = true, gcd = false, aura = true }, CAT
+        { id = 6807, name = 'Maul', power = 'RAGE', cost = 5, range = 10, damage = 5, gcd = false },
+        { id = 779, name = 'Swipe', power = 'RAGE', cost = 5, range = 10, damage = 5, gcd = false },
+        { id = 1822, name = 'Rake', power = 'ENERGY', cost = 35, range = 10, combo = 1, gcd = false, aura = { debuff = true, duration = 9 } },
+        { id = 1082, name = 'Claw', power = 'ENERGY', cost = 40, range = 10, damage = 5, combo = 1, gcd = false },
+        { id = 16857, name = 'Faerie Fire (Feral)', rank = 1, range = 10, gcd = false, aura = { debuff = true, duration = 40 } },
+        { id = 17390, name = 'Faerie Fire (Feral)', rank = 2, range = 10, gcd = false, aura = { debuff = true, duration = 40 } } } },
+    units = { { guid = 256, name = 'Mottled Boar', health = 1000, reaction = 'Hostile', x = 7 },
+        { guid = 257, name = 'Prowler', health = 1000, reaction = 'Hostile', x = 14, y = 1 },
+        { guid = 258, name = 'Prowler', health = 1000, reaction = 'Hostile', x = 14, y = -1 } } }";
+
+        [Fact]
+        public void FeralBuffsFindsRanksAndPicksBearOrCatRotation()
+        {
+            Run("Feral.dll", FeralWorld.Replace("CAT", ""), instance =>
+            {
+                Until(() => new[] { "Mark of the Wild", "Thorns", "Omen of Clarity" }.All(ObjectManager.Me.HaveBuff));
+                object faerieFire = instance().GetType().GetField("FaerieFire", Any).GetValue(null);
+                Func<int> rank = () => (int)faerieFire.GetType().GetProperty("Rank").GetValue(faerieFire);
+                Assert.Equal(2, rank());
+                Lua.LuaDoString("LearnTalent(2, 1)");
+                Until(() => rank() == 3);
+
+                Fight.InFight = true;
+                Until(() => Casts().Contains("Maul"));
+                Assert.True(Casts().Contains("Bear Form") && !Casts().Contains("Cat Form") && ObjectManager.Me.HaveBuff("Bear Form"));
+            });
+
+            Run("Feral.dll", FeralWorld.Replace("CAT", "{ id = 768, name = 'Cat Form', self = true, gcd = false, aura = true },"), instance =>
+            {
+                Fight.InFight = true;
+                Until(() => Casts().Contains("Faerie Fire (Feral)(Rank 2)"));
+                List<string> cat = Casts();
+                Assert.True(cat.IndexOf("Cat Form") < cat.IndexOf("Rake") && cat.Contains("Claw") && !cat.Contains("Bear Form"));
+
+                Lua.LuaDoString("MoveForwardStart()");
+                Until(() => ObjectManager.Me.Position.X >= 9);
+                Lua.LuaDoString("MoveForwardStop()");
+                Until(() => Casts().Contains("Swipe"));
+                Assert.True(Casts().IndexOf("Bear Form") < Casts().IndexOf("Swipe"));
+
+                Lua.LuaDoString("MoveBackwardStart()");
+                Until(() => ObjectManager.Me.Position.X <= 2);
+                Lua.LuaDoString("MoveBackwardStop()");
+                int away = Casts().Count;
+                Until(() => Casts().Skip(away).Contains("Maul"));
+                Assert.DoesNotContain("Cat Form", Casts().Skip(Casts().IndexOf("Bear Form")));
+            });
+        }
+
+        [Fact]
+        public void ShadowpriestBuffsRaisesAndFightsWithItsLevelList()
+        {
+            const string world = @"return { realm = 'Testrealm',
+    player = { guid = 16, name = 'Shadowtest', class = 'PRIEST', level = 25, health = 800, mana = 1000, target = 256, spells = {
+        { id = 1243, name = 'Power Word: Fortitude', rank = 1, range = 30, gcd = false, aura = true },
+        { id = 1244, name = 'Power Word: Fortitude', rank = 2, range = 30, gcd = false, aura = true },
+        { id = 588, name = 'Inner Fire', self = true, gcd = false, aura = true },
+        { id = 17, name = 'Power Word: Shield', range = 40, gcd = false, aura = true },
+        { id = 2006, name = 'Resurrect', range = 30, gcd = false, resurrect = 200 },
+        { id = 14914, name = 'Holy Fire', range = 30, damage = 30, gcd = false },
+        { id = 589, name = 'Shadow Word: Pain', range = 30, gcd = false, aura = { debuff = true, duration = 18 } },
+        { id = 15407, name = 'Mind Flay', range = 20, damage = 10, gcd = false } } },
+    units = { { guid = 256, name = 'Mottled Boar', health = 2000, reaction = 'Hostile', x = 15 },
+        { guid = 32, name = 'Friend', player = true, health = 500, reaction = 'Friendly', x = 5 },
+        { guid = 33, name = 'Fallen', player = true, health = 0, maxHealth = 500, reaction = 'Friendly', y = 10 } } }";
+            Run("Shadowpriest.dll", world, instance =>
+            {
+                WoWUnit fallen = ObjectManager.GetObjectWoWPlayer().Single(p => p.Name == "Fallen");
+                Until(() => fallen.IsAlive && fallen.HaveBuff("Power Word: Fortitude"));
+                Assert.True(new[] { "Power Word: Fortitude", "Inner Fire", "Power Word: Shield" }.All(ObjectManager.Me.HaveBuff));
+                Assert.True(ObjectManager.GetObjectWoWPlayer().Single(p => p.Name == "Friend").HaveBuff("Power Word: Fortitude"));
+                Assert.Equal(20f, CustomClass.GetRange);
+
+                Fight.InFight = true;
+                Until(() => Casts().Contains("Mind Flay"));
+                List<string> casts = Casts();
+                Assert.True(casts.IndexOf("Holy Fire") < casts.IndexOf("Shadow Word: Pain") && ObjectManager.Target.HaveDebuff("Shadow Word: Pain"));
+            }, () =>
+            {
+                // The character's settings file, written by the class's own Save: friends are buffed.
+                Type setting = Assembly.LoadFrom(CustomClass.FightClassPath).GetType("ShadowpriestSetting");
+                object friendly = Activator.CreateInstance(setting);
+                setting.GetProperty("BuffFriendly").SetValue(friendly, true);
+                Assert.True((bool)setting.GetMethod("Save", Type.EmptyTypes).Invoke(friendly, null));
+            });
+        }
+    }
+}
