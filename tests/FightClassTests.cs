@@ -114,6 +114,10 @@ namespace Tests
                 }
                 Assert.False((bool)main.GetType().GetField("_spellsActivated", Any).GetValue(main));
                 Assert.Contains("[CombatRoutine] Spells is desactivated.", log.ToString());
+                Thread.Sleep(100);
+                int off = Casts().Count;
+                Thread.Sleep(200);
+                Assert.Equal(off, Casts().Count);
             });
         }
 

@@ -89,7 +89,7 @@ public class Main : ICustomClass
             {
                 try
                 {
-                    if (ObjectManager.Me.IsAlive)
+                    if (_spellsActivated && ObjectManager.Me.IsAlive)
                     {
                         if (!ObjectManager.Me.IsMounted && !ObjectManager.Me.IsCast)
                         {
