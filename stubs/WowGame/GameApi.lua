@@ -148,6 +148,7 @@ local function die(u)
         fire("PLAYER_DEAD")
     else
         if u.guid == P.target then P.attacking, P.autoRepeat = false, nil end
+        u.target = 0
         fire("CHAT_MSG_COMBAT_HOSTILE_DEATH", u.name .. " dies.")
     end
 end
@@ -174,6 +175,7 @@ end
 
 local function effect(c, s, t)
     if s.damage then damage(c, t, s.damage) end
+    if s.resurrect and not alive(t) then t.health = min(t.maxHealth, s.resurrect) end
     if s.heal and alive(t) then
         t.health = min(t.maxHealth, t.health + s.heal)
         fire("UNIT_HEALTH", token(t))
@@ -247,7 +249,7 @@ local function castSpell(c, s, t, pos)
         local tg = W.byGuid[c.target]
         if s.self then t = c
         elseif harmful(s) then t = tg
-        else t = (tg and tg.reaction >= 4 and alive(tg)) and tg or c end
+        else t = (tg and tg.reaction >= 4 and (alive(tg) or s.resurrect)) and tg or c end
     end
     if harmful(s) and not pos and not attackable(t) then return fail("Invalid target.") end
     if t and t ~= c and (s.range or 0) > 0 and dist(c, t) > s.range then return fail("Out of range.") end
