@@ -21,7 +21,7 @@ return {
     player = {
         guid = 0x10, name = "Testdruid", class = "DRUID", race = "Tauren", level = 20,
         health = 600, maxHealth = 600, mana = 500, maxMana = 500, rage = 0, powerType = "MANA",
-        x = 300, y = -4700, z = 15, facing = 0, target = 0x100, money = 12345, talentPoints = 1,
+        x = 300, y = -4700, z = 15, facing = 0, target = 0, money = 12345, talentPoints = 1, meleeDamage = 60,
         party = { 0x20 },
         auras = { { id = 1126, name = "Mark of the Wild" } },
         spells = {
@@ -52,7 +52,7 @@ return {
     },
     units = {
         { guid = 0x100, entry = 3098, name = "Mottled Boar", level = 19, health = 300, maxHealth = 300, reaction = "Hostile",
-          x = 320, y = -4700, z = 15, facing = 3.14, damage = 8 },
+          x = 320, y = -4700, z = 15, facing = 3.14, damage = 8, inCombat = true, target = 0x10 },
         { guid = 0x101, entry = 3101, name = "Vile Familiar", level = 18, health = 250, maxHealth = 250, mana = 200, reaction = "Hostile",
           x = 340, y = -4710, z = 15, casting = { id = 5782, name = "Fear" } },
         { guid = 0x20, entry = 0, name = "Partyhealer", player = true, class = "PRIEST", race = "Undead", level = 20,
