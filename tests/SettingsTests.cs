@@ -2,6 +2,7 @@ using System.IO;
 using robotManager.Helpful;
 using wManager;
 using wManager.Wow.Class;
+using wManager.Wow.Enums;
 using Xunit;
 
 namespace Tests
@@ -25,6 +26,13 @@ namespace Tests
             npc.Entry = 43;
             Assert.False(npc.IsBlackListedOrDisabled());
             npc.Position = new Vector3(12, 11, 0);
+            Assert.True(npc.IsBlackListedOrDisabled());
+            // A blackspot of another map than the game's counts nowhere else.
+            GameCoreTests.StartWorld("return { map = { id = 1, name = 'Kalimdor' }, player = { guid = 16, name = 'Me' } }");
+            wManagerSetting.CurrentSetting.BlackListZone.Add(new BlackListSerializable.Blackspot { X = 80, Y = 80, Radius = 5, Continent = ContinentId.Azeroth });
+            npc.Position = new Vector3(81, 80, 0);
+            Assert.False(npc.IsBlackListedOrDisabled());
+            wManagerSetting.CurrentSetting.BlackListZone[1].Continent = ContinentId.Kalimdor;
             Assert.True(npc.IsBlackListedOrDisabled());
             File.Delete(wManagerSetting.FilePath);
             wManagerSetting.CurrentSetting = new wManagerSetting();

@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using robotManager.Helpful;
 using wManager.Wow.Enums;
+using wManager.Wow.Helpers;
 
 namespace wManager
 {
@@ -76,7 +77,8 @@ namespace wManager
 
         public static bool IsBlackListedZone(Vector3 position)
         {
-            return CurrentSetting.BlackListZone.Any(b => b.Position.DistanceTo(position) <= b.Radius);
+            return CurrentSetting.BlackListZone.Any(b => (b.Continent == ContinentId.None || (int)b.Continent == Usefuls.ContinentId) &&
+                                                         b.Position.DistanceTo(position) <= b.Radius);
         }
 
         [Serializable]
