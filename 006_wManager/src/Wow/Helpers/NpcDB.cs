@@ -1,8 +1,4 @@
-using System;
 using System.Collections.Generic;
-using System.IO;
-using System.Windows.Forms;
-using robotManager.Helpful;
 using wManager.Wow.Class;
 
 namespace wManager.Wow.Helpers
@@ -12,56 +8,22 @@ namespace wManager.Wow.Helpers
     /// </summary>
     public static class NpcDB
     {
-        private static List<Npc> _listNpc;
-        private static readonly object _lock = new object();
+        private static readonly DataFile<Npc> _file = new DataFile<Npc>("NpcDB");
 
         public static string FilePath
         {
-            get { return Path.Combine(Application.StartupPath, "Data", "NpcDB.xml"); }
+            get { return _file.FilePath; }
         }
 
         public static List<Npc> ListNpc
         {
-            get
-            {
-                lock (_lock)
-                {
-                    if (_listNpc == null)
-                    {
-                        _listNpc = new List<Npc>();
-                        try
-                        {
-                            if (File.Exists(FilePath))
-                                _listNpc = XmlSerializer.Deserialize<List<Npc>>(FilePath);
-                        }
-                        catch (Exception e)
-                        {
-                            Logging.WriteError("NpcDB > ListNpc: " + e, true);
-                        }
-                    }
-                    return _listNpc;
-                }
-            }
-            set
-            {
-                lock (_lock)
-                    _listNpc = value;
-            }
+            get { return _file.List; }
+            set { _file.List = value; }
         }
 
         public static void Save()
         {
-            lock (_lock)
-            {
-                try
-                {
-                    XmlSerializer.Serialize(FilePath, ListNpc);
-                }
-                catch (Exception e)
-                {
-                    Logging.WriteError("NpcDB > Save(): " + e, true);
-                }
-            }
+            _file.Save();
         }
     }
 }

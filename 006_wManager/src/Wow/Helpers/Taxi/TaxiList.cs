@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
-using System.Windows.Forms;
 using robotManager.Helpful;
 using wManager.Wow.Enums;
 
@@ -20,56 +18,22 @@ namespace wManager.Wow.Helpers.Taxi
     /// </summary>
     public static class TaxiList
     {
-        private static List<TaxiNode> _nodes;
-        private static readonly object _lock = new object();
+        private static readonly DataFile<TaxiNode> _file = new DataFile<TaxiNode>("TaxiList");
 
         public static string FilePath
         {
-            get { return Path.Combine(Application.StartupPath, "Data", "TaxiList.xml"); }
+            get { return _file.FilePath; }
         }
 
         public static List<TaxiNode> Nodes
         {
-            get
-            {
-                lock (_lock)
-                {
-                    if (_nodes == null)
-                    {
-                        _nodes = new List<TaxiNode>();
-                        try
-                        {
-                            if (File.Exists(FilePath))
-                                _nodes = XmlSerializer.Deserialize<List<TaxiNode>>(FilePath);
-                        }
-                        catch (Exception e)
-                        {
-                            Logging.WriteError("TaxiList > Nodes: " + e, true);
-                        }
-                    }
-                    return _nodes;
-                }
-            }
-            set
-            {
-                lock (_lock)
-                    _nodes = value;
-            }
+            get { return _file.List; }
+            set { _file.List = value; }
         }
 
         public static void Save()
         {
-            lock (_lock)
-            {
-                try
-                {
-                    XmlSerializer.Serialize(FilePath, Nodes);
-                }
-                catch (Exception e)
-                {
-                    Logging.WriteError("TaxiList > Save(): " + e, true);
-                }
-            }
+            _file.Save();
         }
     }
 }
