@@ -46,7 +46,8 @@ namespace Tests
             Assert.Equal(new List<int> { 2, 4 }, Lua.LuaDoString<List<int>>("return { 2, 4 }"));
             Assert.True(Lua.LuaDoString<bool>(new List<string> { "for i = 1, 3 do", "if i == 2 then return true end", "end", "return false" }));
             Lua.LuaDoString("x = 'broken' .. nil", true);
-            Assert.Equal("nil", Lua.LuaDoString<string>("return x"));
+            Assert.Equal("", Lua.LuaDoString<string>("return x"));
+            Assert.Equal("", Lua.LuaDoString<string>("return 'broken' .. nil"));
         }
 
         [Fact]

@@ -20,6 +20,7 @@ namespace WowGame
         readonly object _lock = new object();
         readonly Script _lua;
         readonly Table _world;
+        readonly Dictionary<string, DynValue> _chunks = new Dictionary<string, DynValue>();
         readonly Stopwatch _clock = Stopwatch.StartNew();
         double _now;
         long _lastMs;
@@ -121,7 +122,10 @@ namespace WowGame
         {
             InFrame(() =>
             {
-                var co = _lua.CreateCoroutine(_lua.LoadString(code, null, "lua")).Coroutine;
+                // MoonSharp keeps every chunk it compiles: each text is compiled once.
+                if (!_chunks.TryGetValue(code, out DynValue chunk))
+                    _chunks.Add(code, chunk = _lua.LoadString(code, null, "lua"));
+                var co = _lua.CreateCoroutine(chunk).Coroutine;
                 co.AutoYieldCounter = 10000;
                 var sw = Stopwatch.StartNew();
                 DynValue r = co.Resume();

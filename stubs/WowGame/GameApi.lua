@@ -606,10 +606,9 @@ function Game_SetFacing(f) P.facing = f % (2 * pi) end
 function Game_SetTarget(g) setTarget(g) end
 function Game_Interact(g)
     local u = W.byGuid[g]
-    if not u or dist(P, u) > 6 then return false end
-    if u.health then setTarget(g) end
+    if u and u.health then setTarget(g) end
     if attackable(u) then AttackTarget() end
-    return true
+    return u ~= nil and dist(P, u) <= 6
 end
 function Game_ClickTerrain(x, y, z)
     local s = P.pendingGround

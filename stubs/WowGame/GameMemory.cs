@@ -17,6 +17,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Text;
 using MoonSharp.Interpreter;
 
@@ -99,6 +100,8 @@ namespace WowGame
         static double N(Table t, string key) => t?.Get(key).CastToNumber() ?? 0;
         static string S(Table t, string key) => t?.Get(key).CastToString();
         static ulong G(Table t, string key) => (ulong)N(t, key);
+        // Lua leaves removed entries (table.remove, t[k] = nil) behind as nil values.
+        static IEnumerable<Table> Tables(Table t) => t.Values.Where(v => v.Type == DataType.Table).Select(v => v.Table);
         static uint Index(string[] names, string name) => (uint)Math.Max(0, Array.FindIndex(names, n => string.Equals(n, name, StringComparison.OrdinalIgnoreCase)));
 
         void Build()
@@ -107,17 +110,17 @@ namespace WowGame
             var d = new Data();
             Table player = _world.Get("player").Table, map = _world.Get("map").Table;
             var list = new List<KeyValuePair<int, Table>> { new KeyValuePair<int, Table>(player.Get("isPlayer").CastToBool() ? 4 : 3, player) };
-            foreach (DynValue u in _world.Get("units").Table.Values)
-                list.Add(new KeyValuePair<int, Table>(u.Table.Get("player").CastToBool() ? 4 : 3, u.Table));
-            foreach (DynValue o in _world.Get("objects").Table.Values)
-                list.Add(new KeyValuePair<int, Table>(5, o.Table));
+            foreach (Table u in Tables(_world.Get("units").Table))
+                list.Add(new KeyValuePair<int, Table>(u.Get("player").CastToBool() ? 4 : 3, u));
+            foreach (Table o in Tables(_world.Get("objects").Table))
+                list.Add(new KeyValuePair<int, Table>(5, o));
             Table bags = player.Get("bags").Table;
             foreach (TablePair bag in bags.Pairs)
             {
                 if (N(bag.Value.Table, "guid") > 0)
                     list.Add(new KeyValuePair<int, Table>(2, bag.Value.Table));
-                foreach (DynValue it in bag.Value.Table.Get("items").Table.Values)
-                    list.Add(new KeyValuePair<int, Table>(1, it.Table));
+                foreach (Table it in Tables(bag.Value.Table.Get("items").Table))
+                    list.Add(new KeyValuePair<int, Table>(1, it));
             }
             ulong me = G(player, "guid");
             foreach (var o in list)
@@ -163,16 +166,16 @@ namespace WowGame
                 }
                 U64(objects, at + 0x3C, G(t, "transport"));
                 int n = 0;
-                foreach (DynValue a in t.Get("auras").Table.Values)
+                foreach (Table a in Tables(t.Get("auras").Table))
                 {
                     if (n == 48)
                         break;
                     long aa = at + 0x48 + n++ * 0x18;
-                    U64(objects, aa, G(a.Table, "caster"));
-                    U32(objects, aa + 8, (uint)N(a.Table, "id"));
-                    U32(objects, aa + 12, a.Table.Get("debuff").CastToBool() ? 1u : 0u);
-                    U32(objects, aa + 16, (uint)Math.Max(1, N(a.Table, "stacks")));
-                    U32(objects, aa + 20, (uint)Call("Game_Dispel", a.Table.Get("type")).Number);
+                    U64(objects, aa, G(a, "caster"));
+                    U32(objects, aa + 8, (uint)N(a, "id"));
+                    U32(objects, aa + 12, a.Get("debuff").CastToBool() ? 1u : 0u);
+                    U32(objects, aa + 16, (uint)Math.Max(1, N(a, "stacks")));
+                    U32(objects, aa + 20, (uint)Call("Game_Dispel", a.Get("type")).Number);
                 }
                 U32(objects, at + 0x44, (uint)n);
                 U64(objects, de + 0x20, t == player ? G(t, "pet") : 0);
@@ -253,8 +256,8 @@ namespace WowGame
         static ulong ContainerOf(Table bags, Table item, ulong me)
         {
             foreach (TablePair bag in bags.Pairs)
-                foreach (DynValue it in bag.Value.Table.Get("items").Table.Values)
-                    if (it.Table == item)
+                foreach (Table it in Tables(bag.Value.Table.Get("items").Table))
+                    if (it == item)
                         return bag.Key.Number == 0 ? me : G(bag.Value.Table, "guid");
             return me;
         }

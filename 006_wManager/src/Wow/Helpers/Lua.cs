@@ -19,21 +19,24 @@ namespace wManager.Wow.Helpers
         {
             lock (_lock)
             {
+                // The chunk's value reads as an empty text when the chunk fails or returns nothing; a nil global reads "nil".
+                bool returnValue = string.IsNullOrEmpty(resultVar);
+                string nil = returnValue && typeof(T) == typeof(string) ? "" : "nil";
                 try
                 {
-                    bool returnValue = string.IsNullOrEmpty(resultVar);
                     string var = returnValue ? ResultVar : resultVar;
                     if (returnValue)
                         Hook.RunLua(ResultVar + " = nil");
                     Run(returnValue ? "local __t = {(function() " + lua + "\n end)()} " + ResultVar + " = __t[1]" : lua, false);
                     Hook.RunLua("local v = " + var + " if type(v) == 'table' then local t = {} for i = 1, #v do t[i] = tostring(v[i]) end " +
                                 "__wText = '\\1' .. table.concat(t, '\\1') else __wText = tostring(v) end");
-                    return (T)Convert(Hook.GetLuaText("__wText"), typeof(T));
+                    string text = Hook.GetLuaText("__wText");
+                    return (T)Convert(text == "nil" ? nil : text, typeof(T));
                 }
                 catch (Exception e)
                 {
                     Logging.WriteError("Lua > LuaDoString<" + typeof(T).Name + ">(): " + e, true);
-                    return (T)Convert("nil", typeof(T));
+                    return (T)Convert(nil, typeof(T));
                 }
             }
         }
