@@ -14,11 +14,6 @@ namespace Launcher
     {
         private static Engine _engine;
 
-        public static Engine Engine
-        {
-            get { return _engine; }
-        }
-
         public static void Start()
         {
             Products.IsStarted = true;

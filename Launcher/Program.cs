@@ -21,7 +21,7 @@ namespace Launcher
         {
             if (args.Length == 0)
             {
-                Console.WriteLine("Usage: Launcher.exe <game: process id or world file> [general | fightclass | plugin NAME]");
+                Console.WriteLine("Usage: Launcher.exe <game world file> [general | fightclass | plugin NAME]");
                 return 1;
             }
             wManagerGlobalSetting.Load();
@@ -40,8 +40,8 @@ namespace Launcher
             };
             new Thread(() =>
             {
-                Console.In.ReadLine();
-                stop.Set();
+                if (Console.In.ReadLine() != null)
+                    stop.Set();
             }) { IsBackground = true }.Start();
             while (!stop.WaitOne(500) && WowMemory.IsAttached)
             {
@@ -68,8 +68,9 @@ namespace Launcher
                     return 1;
             }
             // A window shown without waiting (a plugin's form) keeps the program open until it closes.
-            if (Application.OpenForms.Count > 0)
-                Application.Run(Application.OpenForms[0]);
+            Form shown = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible);
+            if (shown != null)
+                Application.Run(shown);
             return 0;
         }
     }

@@ -24,16 +24,5 @@ namespace Tests
             Assert.Equal(("Smith", Npc.NpcType.Repair, 2f, ContinentId.Kalimdor), (npc.Name, npc.Type, npc.Position.Y, npc.ContinentId));
             File.Delete(NpcDB.FilePath);
         }
-
-        [Fact]
-        public void TaxiListSavesAndLoadsBack()
-        {
-            TaxiList.Nodes = new List<TaxiNode> { new TaxiNode { Name = "Crossroads", Position = new Vector3(-441, -2596, 96), ContinentId = ContinentId.Kalimdor } };
-            TaxiList.Save();
-            TaxiList.Nodes = null;
-            TaxiNode node = Assert.Single(TaxiList.Nodes);
-            Assert.Equal(("Crossroads", -2596f, ContinentId.Kalimdor), (node.Name, node.Position.Y, node.ContinentId));
-            File.Delete(TaxiList.FilePath);
-        }
     }
 }

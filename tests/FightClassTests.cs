@@ -114,10 +114,19 @@ namespace Tests
                 }
                 Assert.False((bool)main.GetType().GetField("_spellsActivated", Any).GetValue(main));
                 Assert.Contains("[CombatRoutine] Spells is desactivated.", log.ToString());
-                Thread.Sleep(100);
-                int off = Casts().Count;
-                Thread.Sleep(200);
-                Assert.Equal(off, Casts().Count);
+                // The pass that was running may still cast (Solar Wrath comes every pass): wait until the casts rest.
+                int seen = Casts().Count;
+                Stopwatch quiet = Stopwatch.StartNew();
+                Until(() =>
+                {
+                    int now = Casts().Count;
+                    if (now != seen)
+                        quiet.Restart();
+                    seen = now;
+                    return quiet.ElapsedMilliseconds >= 1000;
+                }, 15000);
+                Thread.Sleep(500);
+                Assert.Equal(seen, Casts().Count);
             });
         }
 

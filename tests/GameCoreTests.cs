@@ -22,7 +22,7 @@ namespace Tests
                      aura = { duration = 9, debuff = true, type = 'Magic' } },
                    { id = 5176, name = 'Wrath', rank = 1, cost = 20, range = 30, cast = 1.5, damage = 20 } } },
     units = { { guid = 256, entry = 3098, name = 'Mottled Boar', level = 19, health = 100, reaction = 'Hostile', x = 10, y = 0, z = 0,
-                target = 16, inCombat = true },
+                target = 16, inCombat = true, auras = { { id = 1126, name = 'Mark of the Wild', expires = 1000.5 }, { id = 467, name = 'Thorns' } } },
               { guid = 32, name = 'Friend', player = true, health = 50, maxHealth = 100, reaction = 'Friendly', x = 3, y = 4, z = 0 } },
     objects = { { guid = 768, entry = 1731, name = 'Copper Vein', x = 20, y = 0, z = 0 } } }";
 
@@ -75,6 +75,11 @@ namespace Tests
             Assert.Equal("Razor Hill", Usefuls.SubMapZoneName);
             Assert.Equal(5875, Usefuls.WowVersion);
             Assert.True(Party.IsInGroup());
+            // The expired aura leaves a hole in the boar's aura list: the memory view reads on.
+            var timeOut = new robotManager.Helpful.Timer(5000);
+            while (!timeOut.IsReady && target.HaveBuff("Mark of the Wild"))
+                Thread.Sleep(50);
+            Assert.True(!target.HaveBuff("Mark of the Wild") && target.HaveBuff("Thorns") && ObjectManager.Me.Name == "Tester");
         }
 
         [Fact]
@@ -87,7 +92,7 @@ namespace Tests
             moonfire.Launch();
             WoWUnit boar = ObjectManager.Target;
             Assert.Equal(60, boar.Health);
-            Aura debuff = boar.GetAllBuff().Single();
+            Aura debuff = boar.GetAllBuff().Single(a => a.IsDebuff);
             Assert.True(boar.HaveDebuff("Moonfire") && boar.HasDebuffType("Magic") && debuff.ToString().Contains(ObjectManager.Me.Guid.ToString()));
             Assert.Equal(375, ObjectManager.Me.GetPowerByPowerType(PowerType.Mana));
             Assert.False(moonfire.IsSpellUsable);

@@ -31,18 +31,22 @@ namespace Tests
     items = { [117] = { name = 'Tough Jerky', stack = 20 }, [159] = { name = 'Refreshing Spring Water', stack = 20 }, [2516] = { name = 'Light Shot', stack = 200 } },
     units = { { guid = 256, entry = 3100, name = 'Grocer', reaction = 'Friendly', x = -80, y = -100, z = 0, gossip = { 'vendor' },
                 merchant = { { id = 117, price = 25 }, { id = 159, price = 25 } } },
+              { guid = 259, entry = 3102, name = 'Baker', reaction = 'Friendly', x = -100, y = -140, z = 0, merchant = { { id = 117, price = 25 } } },
               { guid = 257, entry = 3101, name = 'Bowyer', reaction = 'Friendly', x = -100, y = -80, z = 0, merchant = { { id = 2516, price = 10, count = 200 } } },
               { guid = 258, entry = 3098, name = 'Boar', reaction = 'Hostile', x = -60, y = -60, z = 0, target = 16, inCombat = " + (inCombat ? "true" : "false") + " } } }"; }
 
-        private static void Settings(string name, int minLevel)
+        // Each vendor: "item npcId x y minLevel".
+        private static void Settings(string name, int minLevel, params string[] vendorList)
         {
             string path = robotManager.Helpful.Settings.AdviserFilePathAndName("iBuySettings", name + ".Testrealm");
             Directory.CreateDirectory(Path.GetDirectoryName(path));
-            string vendors = string.Concat(new[] { "Tough Jerky 3100 -80 -100", "Refreshing Spring Water 3100 -80 -100", "Light Shot 3101 -100 -80" }.Select(v =>
+            if (vendorList.Length == 0)
+                vendorList = new[] { "Tough Jerky 3100 -80 -100 ", "Refreshing Spring Water 3100 -80 -100 ", "Light Shot 3101 -100 -80 " }.Select(v => v + minLevel).ToArray();
+            string vendors = string.Concat(vendorList.Select(v =>
             {
                 string[] p = v.Split(' ');
-                return "<Vendors><vendorItem>" + string.Join(" ", p.Take(p.Length - 3)) + "</vendorItem><minLevel>" + minLevel + "</minLevel><npcId>" + p[p.Length - 3] +
-                       "</npcId><npcX>" + p[p.Length - 2] + "</npcX><npcY>" + p[p.Length - 1] + "</npcY><npcZ>0</npcZ></Vendors>";
+                return "<Vendors><vendorItem>" + string.Join(" ", p.Take(p.Length - 4)) + "</vendorItem><minLevel>" + p[p.Length - 1] + "</minLevel><npcId>" + p[p.Length - 4] +
+                       "</npcId><npcX>" + p[p.Length - 3] + "</npcX><npcY>" + p[p.Length - 2] + "</npcY><npcZ>0</npcZ></Vendors>";
             }));
             File.WriteAllText(path, "<iBuySettings><FoodName>Tough Jerky</FoodName><FoodCount>4</FoodCount><FoodBuyCount>5</FoodBuyCount>" +
                                     "<DrinkName>Refreshing Spring Water</DrinkName><DrinkCount>4</DrinkCount><DrinkBuyCount>5</DrinkBuyCount><AmmoName>Light Shot</AmmoName>" +
@@ -112,9 +116,18 @@ namespace Tests
             Assert.Equal(new[] { 2, 1, 50 }, Counts());
             Settings("Novice", 5);
             LoadIBuy(false);
-            Assert.Empty(PluginsManager.Plugins);
             Assert.Equal(new[] { 2, 1, 50 }, Counts());
             Assert.Equal(0f, ObjectManager.Me.Position.DistanceTo(new robotManager.Helpful.Vector3(-100, -100, 0)), 3);
+        }
+
+        [Fact]
+        public void TheNearestVendorAtOrBelowTheCharactersLevelIsChosen()
+        {
+            GameCoreTests.StartWorld(World("Picky"));
+            Settings("Picky", 0, "Tough Jerky 3100 -80 -100 20", "Tough Jerky 3102 -100 -140 1");
+            LoadIBuy(true);
+            Assert.Equal(7, Counts()[0]);
+            Assert.True(ObjectManager.Me.Position.DistanceTo(new robotManager.Helpful.Vector3(-100, -140, 0)) < 6);
         }
 
         [Fact]

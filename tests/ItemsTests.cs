@@ -60,8 +60,9 @@ namespace Tests
             Assert.Equal(30, Lua.LuaDoString<int>("local _, d = GetContainerItemCooldown(0, 1) return d"));
             Assert.Equal(0, Bag.GetContainerItemCooldown(0, 1));
             Bag.PickupContainerItem(0, 1);
-            Assert.False(Lua.LuaDoString<bool>("return CursorHasItem()"));
-            // The quiver in bag 1 is never listed: the Lua's "id;bag;" text lacks what the parser looks for.
+            Assert.True(Lua.LuaDoString<bool>("return GetContainerItemLink(0, 1) ~= nil"));
+            // The quiver in bag 1 is never listed: the Lua compares GetItemInfo's seventh and eighth values (the sub-type
+            // text and the stack size) with class numbers, so nothing matches and it returns an empty text.
             Assert.Empty(Bag.GetBagItem());
         }
 

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
+using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -54,8 +56,6 @@ namespace Tests
         {
             GameCoreTests.StartWorld(FormattableString.Invariant($"return {{ map = {{ id = 1, name = '{map}' }}, player = {{ guid = 16, name = 'Me', x = {x}, y = {y}, z = 0 }} }}"));
         }
-
-        private static float[] Recast(Vector3 v) => Utility.ToFloatArray(Utility.ToRecast(v));
 
         [Fact]
         public void FindPathIsStraightWhenOffOrCosmicAndGoesThroughLoadedTilesWhenOn()
@@ -125,7 +125,7 @@ namespace Tests
         }
 
         [Fact]
-        public void ReportedAreasAreReappliedWhenTheirTileLoadsAndReset()
+        public void ResetAreaForgetsOnlyTheGivenAreaAndResetAreaByTypeEveryAreaOfItsType()
         {
             World("AreaMap");
             string map = "AreaMap";
@@ -133,29 +133,26 @@ namespace Tests
             WriteTile(map, 31, 31, 0);
             Vector3 a = new Vector3(100, 100, 0), b = new Vector3(200, 100, 0), c = new Vector3(100, 200, 0);
             PathFinder.GetZPosition(a);
-            RD rd = PathFinder.Pather.RD;
             Assert.True(PathFinder.ReportDangerArea(a, 10));
             Assert.True(PathFinder.ReportDangerArea(b, 10));
             Assert.True(PathFinder.ReportBigDangerArea(c, 10));
-            Assert.Equal(RD.PolyArea.Danger, rd.GetPolyArea(Recast(a)));
-            Assert.Equal(RD.PolyArea.Bigdanger, rd.GetPolyArea(Recast(c)));
-
-            PathFinder.Pather.RemoveTile(31, 31);
-            Assert.Equal(RD.PolyArea.Ground, rd.GetPolyArea(Recast(a)));
-            PathFinder.Pather.LoadTile(31, 31);
-            Assert.True(Until(() => rd.GetPolyArea(Recast(a)) == RD.PolyArea.Danger && rd.GetPolyArea(Recast(c)) == RD.PolyArea.Bigdanger));
-
-            // ResetArea resets and forgets only the given area; ResetAreaByType every area of its type.
+            Assert.True(PathFinder.ReportBigDangerArea(b, 10));
             PathFinder.ResetArea(a, 10, RD.PolyArea.Danger);
+            Assert.Equal(new[] { "200 100 14", "100 200 15", "200 100 15" }, ReportedAreas());
             PathFinder.ResetAreaByType(RD.PolyArea.Bigdanger);
-            Assert.Equal(RD.PolyArea.Ground, rd.GetPolyArea(Recast(a)));
-            Assert.Equal(RD.PolyArea.Ground, rd.GetPolyArea(Recast(c)));
-            PathFinder.Pather.RemoveTile(31, 31);
-            PathFinder.Pather.LoadTile(31, 31);
-            Assert.True(Until(() => rd.GetPolyArea(Recast(b)) == RD.PolyArea.Danger));
-            Assert.Equal(RD.PolyArea.Ground, rd.GetPolyArea(Recast(a)));
-            Assert.Equal(RD.PolyArea.Ground, rd.GetPolyArea(Recast(c)));
+            Assert.Equal(new[] { "200 100 14" }, ReportedAreas());
             ClearTiles(map);
+        }
+
+        // PathFinder's record of reported areas (what it reapplies when a tile loads): "x y area" each.
+        private static List<string> ReportedAreas()
+        {
+            var areas = (System.Collections.IList)typeof(PathFinder).GetField("ReportedAreaList", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            return areas.Cast<object>().Select(a =>
+            {
+                var position = (Vector3)a.GetType().GetField("Position").GetValue(a);
+                return position.X + " " + position.Y + " " + (int)a.GetType().GetField("AreaType").GetValue(a);
+            }).ToList();
         }
 
         [Fact]

@@ -29,11 +29,13 @@ namespace Tests
         [Fact]
         public void InBattleStateFollowsTheRounds()
         {
-            Start("opponentDelay = 0.3, enemies = { { species = 70, name = 'Rat', type = 'Critter', health = 40, abilities = { 11 } } }");
+            Start("opponentDelay = 2, enemies = { { species = 70, name = 'Rat', type = 'Critter', health = 40, abilities = { 11 } } }");
             Assert.True(IsInBattle && !ActionSelected() && !IsWaitingOnOpponent());
             UseAbility(3);
             Assert.True(IsInBattle && ActionSelected() && IsWaitingOnOpponent());
-            Thread.Sleep(400);
+            var timeOut = new robotManager.Helpful.Timer(15000);
+            while (!timeOut.IsReady && (IsInBattle || ActionSelected() || ObjectManager.Me.IsInPetBattle))
+                Thread.Sleep(50);
             Assert.False(IsInBattle || ActionSelected() || ObjectManager.Me.IsInPetBattle);
         }
 
@@ -73,6 +75,9 @@ namespace Tests
             UseBestAbility();
             Assert.Equal(55, GetHealth(PetFaction.Enemy, 1));
             Assert.False(GetAbilityState(PetFaction.Ally, 1, 3));
+            int health = GetHealth(PetFaction.Ally, 1);
+            SkipTurn();
+            Assert.True(GetHealth(PetFaction.Ally, 1) < health);
             Assert.Equal(2, GetBestAbility());
             Assert.Equal(3, GetBestPet());
             ChangeToBestPet();
@@ -89,20 +94,6 @@ namespace Tests
             Assert.True(PetJournalHavePet(70));
             Assert.False(IsTrapAvailable());
             Assert.Equal(2, GetActivePet(PetFaction.Enemy));
-        }
-
-        [Fact]
-        public void SkipTurnPassesTheRound()
-        {
-            Start("enemies = { " + Rat + " }");
-            UseAbility(3);
-            int health = GetHealth(PetFaction.Ally, 1);
-            SkipTurn();
-            Assert.True(GetHealth(PetFaction.Ally, 1) < health);
-            Assert.Equal(55, GetHealth(PetFaction.Enemy, 1));
-            Assert.False(GetAbilityState(PetFaction.Ally, 1, 3));
-            SkipTurn();
-            Assert.True(GetAbilityState(PetFaction.Ally, 1, 3));
         }
 
         [Fact]

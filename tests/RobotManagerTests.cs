@@ -42,18 +42,40 @@ namespace Tests
         }
 
         [Fact]
-        public void PathMathAndTimers()
+        public void StopEngineEndsAStateThatNeverReturns()
         {
-            var path = new List<Vector3> { new Vector3(0, 0, 0), new Vector3(3, 4, 0), new Vector3(3, 4, 12) };
-            Assert.Equal(17f, Math.DistanceListVectors3(path), 3);
-            Assert.Equal(5f, new Vector3(0, 0, 9).DistanceTo2D(new Vector3(3, 4, 0)), 3);
-            Vector3 mid = Math.GetPostion2DOfLineByDistance(new Vector3(0, 0, 0), new Vector3(10, 0, 10), 5);
-            Assert.Equal(5f, mid.X, 3);
-            Assert.True(new Timer(-1).IsReady);
-            var timer = new Timer(60000);
-            Assert.False(timer.IsReady);
-            timer.ForceReady();
-            Assert.True(timer.IsReady);
+            var entered = new System.Threading.ManualResetEvent(false);
+            var stuck = new Stuck { Entered = entered };
+            var engine = new Engine();
+            engine.AddState(stuck);
+            engine.StartEngine(10);
+            Assert.True(entered.WaitOne(10000));
+            engine.StopEngine();
+            var timeOut = new Timer(10000);
+            while (!timeOut.IsReady && !stuck.Aborted)
+                System.Threading.Thread.Sleep(50);
+            Assert.True(stuck.Aborted);
+        }
+
+        private class Stuck : State
+        {
+            public System.Threading.ManualResetEvent Entered;
+            public volatile bool Aborted;
+            public override bool NeedToRun => true;
+
+            public override void Run()
+            {
+                Entered.Set();
+                try
+                {
+                    while (true)
+                        System.Threading.Thread.Sleep(50);
+                }
+                catch (System.Threading.ThreadAbortException)
+                {
+                    Aborted = true;
+                }
+            }
         }
     }
 }

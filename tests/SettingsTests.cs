@@ -34,6 +34,12 @@ namespace Tests
             Assert.False(npc.IsBlackListedOrDisabled());
             wManagerSetting.CurrentSetting.BlackListZone[1].Continent = ContinentId.Kalimdor;
             Assert.True(npc.IsBlackListedOrDisabled());
+
+            // A file that can't be read: the first load goes on with default settings.
+            File.WriteAllText(wManagerSetting.FilePath, File.ReadAllText(wManagerSetting.FilePath).Replace("Radius=\"5\"", "Radius=\"ten\""));
+            wManagerSetting.CurrentSetting = null;
+            Assert.False(wManagerSetting.Load());
+            Assert.Equal("", wManagerSetting.CurrentSetting.CustomClass);
             File.Delete(wManagerSetting.FilePath);
             wManagerSetting.CurrentSetting = new wManagerSetting();
         }

@@ -15,7 +15,7 @@ public class RotationSpell
 
     public string Name { get; }
 
-    public int Rank { get; private set; }
+    public int Rank { get; }
 
     public Spell Spell { get; }
 
@@ -23,11 +23,6 @@ public class RotationSpell
     public string FullName
     {
         get { return Rank > 0 ? Name + "(Rank " + Rank + ")" : Name; }
-    }
-
-    public void UpdateRank(int rank)
-    {
-        Rank = rank;
     }
 
     public bool IsKnown()

@@ -30,11 +30,6 @@ public class RotationStep
     /// <summary>Lower runs first.</summary>
     public float Priority { get; }
 
-    public float priority
-    {
-        get { return Priority; }
-    }
-
     /// <summary>True when the game took the step's cast.</summary>
     public bool ExecuteStep()
     {
@@ -54,10 +49,5 @@ public class RotationStep
             Logging.WriteError("RotationStep > ExecuteStep(): " + e, true);
             return false;
         }
-    }
-
-    public bool execute()
-    {
-        return ExecuteStep();
     }
 }

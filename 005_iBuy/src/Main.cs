@@ -55,9 +55,9 @@ public class Main : IPlugin
             // may walk to a vendor, so this call holds up the state machine for the whole trip.
             while (iBuySettings.CurrentSetting._vendors.Count > 0 && iBuySettings.CurrentSetting._vendors.Where(v => v.vendorItem == iBuySettings.CurrentSetting.FoodName && !(v.minLevel > ObjectManager.Me.Level)).Count() > 0 && (ItemsManager.GetItemCountByNameLUA(iBuySettings.CurrentSetting.FoodName) <= iBuySettings.CurrentSetting.FoodCount && (!ObjectManager.Me.InCombat && ObjectManager.Me.IsAlive)))
             {
-                // Picks the nearest vendor stocking this item, by straight-line distance from the
-                // current position.
-                var vendor = iBuySettings.CurrentSetting._vendors.Where(v => v.vendorItem == iBuySettings.CurrentSetting.FoodName).OrderBy(v => ObjectManager.Me.Position.DistanceTo(new Vector3(v.npcX, v.npcY, v.npcZ))).FirstOrDefault();
+                // Picks the nearest vendor stocking this item at or below the character's level, by
+                // straight-line distance from the current position.
+                var vendor = iBuySettings.CurrentSetting._vendors.Where(v => v.vendorItem == iBuySettings.CurrentSetting.FoodName && !(v.minLevel > ObjectManager.Me.Level)).OrderBy(v => ObjectManager.Me.Position.DistanceTo(new Vector3(v.npcX, v.npcY, v.npcZ))).FirstOrDefault();
                 if (vendor != null)
                 {
                     var gotoSpot = new Vector3(vendor.npcX, vendor.npcY, vendor.npcZ);
@@ -106,7 +106,7 @@ public class Main : IPlugin
         {
             while (iBuySettings.CurrentSetting._vendors.Count > 0 && iBuySettings.CurrentSetting._vendors.Where(v => v.vendorItem == iBuySettings.CurrentSetting.DrinkName && !(v.minLevel > ObjectManager.Me.Level)).Count() > 0 && (ItemsManager.GetItemCountByNameLUA(iBuySettings.CurrentSetting.DrinkName) <= iBuySettings.CurrentSetting.DrinkCount && (!ObjectManager.Me.InCombat && ObjectManager.Me.IsAlive)))
             {
-                var vendor = iBuySettings.CurrentSetting._vendors.Where(v => v.vendorItem == iBuySettings.CurrentSetting.DrinkName).OrderBy(v => ObjectManager.Me.Position.DistanceTo(new Vector3(v.npcX, v.npcY, v.npcZ))).FirstOrDefault();
+                var vendor = iBuySettings.CurrentSetting._vendors.Where(v => v.vendorItem == iBuySettings.CurrentSetting.DrinkName && !(v.minLevel > ObjectManager.Me.Level)).OrderBy(v => ObjectManager.Me.Position.DistanceTo(new Vector3(v.npcX, v.npcY, v.npcZ))).FirstOrDefault();
                 if (vendor != null)
                 {
                     var gotoSpot = new Vector3(vendor.npcX, vendor.npcY, vendor.npcZ);
@@ -143,7 +143,7 @@ public class Main : IPlugin
         {
             while (iBuySettings.CurrentSetting._vendors.Count > 0 && iBuySettings.CurrentSetting._vendors.Where(v => v.vendorItem == iBuySettings.CurrentSetting.AmmoName && !(v.minLevel > ObjectManager.Me.Level)).Count() > 0 && (ItemsManager.GetItemCountByNameLUA(iBuySettings.CurrentSetting.AmmoName) <= iBuySettings.CurrentSetting.AmmoCount && (!ObjectManager.Me.InCombat && ObjectManager.Me.IsAlive)))
             {
-                var vendor = iBuySettings.CurrentSetting._vendors.Where(v => v.vendorItem == iBuySettings.CurrentSetting.AmmoName).OrderBy(v => ObjectManager.Me.Position.DistanceTo(new Vector3(v.npcX, v.npcY, v.npcZ))).FirstOrDefault();
+                var vendor = iBuySettings.CurrentSetting._vendors.Where(v => v.vendorItem == iBuySettings.CurrentSetting.AmmoName && !(v.minLevel > ObjectManager.Me.Level)).OrderBy(v => ObjectManager.Me.Position.DistanceTo(new Vector3(v.npcX, v.npcY, v.npcZ))).FirstOrDefault();
                 if (vendor != null)
                 {
                     var gotoSpot = new Vector3(vendor.npcX, vendor.npcY, vendor.npcZ);

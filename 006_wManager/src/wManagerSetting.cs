@@ -65,6 +65,8 @@ namespace wManager
                 catch (Exception e)
                 {
                     Logging.WriteError("wManagerSetting > Load(): " + e, true);
+                    if (_currentSetting == null)
+                        _currentSetting = new wManagerSetting();
                 }
                 return false;
             }

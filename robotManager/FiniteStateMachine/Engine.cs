@@ -15,11 +15,6 @@ namespace robotManager.FiniteStateMachine
 
         public List<State> States { get; } = new List<State>();
 
-        public bool Running
-        {
-            get { return _running; }
-        }
-
         public void AddState(State state)
         {
             lock (States)
@@ -47,14 +42,15 @@ namespace robotManager.FiniteStateMachine
         }
 
         /// <summary>
-        /// Waits for the running state to return, unless called from the engine's own thread.
+        /// Waits for the running state to return, unless called from the engine's own thread; a state that does not
+        /// return within 10 s is aborted.
         /// </summary>
         public void StopEngine()
         {
             _running = false;
             Thread thread = _thread;
-            if (thread != null && thread != Thread.CurrentThread)
-                thread.Join();
+            if (thread != null && thread != Thread.CurrentThread && !thread.Join(10000))
+                thread.Abort();
             _thread = null;
         }
 

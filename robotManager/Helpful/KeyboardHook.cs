@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace robotManager.Helpful
@@ -29,7 +30,7 @@ namespace robotManager.Helpful
 
     /// <summary>
     /// System-wide hot keys (user32 RegisterHotKey). The hidden window that receives WM_HOTKEY
-    /// belongs to the thread of the first RegisterHotKey call, whose message loop delivers them.
+    /// runs on a thread of its own, whose message loop delivers them; keys are registered there.
     /// </summary>
     public sealed class KeyboardHook : IDisposable
     {
@@ -60,13 +61,23 @@ namespace robotManager.Helpful
                 {
                     // Throws where the system has no user32 hot keys, before any window is made.
                     UnregisterHotKey(IntPtr.Zero, -1);
-                    _window = new HotKeyWindow(this);
+                    ManualResetEvent created = new ManualResetEvent(false);
+                    Thread thread = new Thread(() =>
+                    {
+                        _window = new HotKeyWindow(this);
+                        created.Set();
+                        Application.Run();
+                    }) { IsBackground = true, Name = "KeyboardHook" };
+                    thread.SetApartmentState(ApartmentState.STA);
+                    thread.Start();
+                    created.WaitOne();
                 }
                 int id = ++_lastId;
-                if (RegisterHotKey(_window.Handle, id, (uint)modifier, (uint)key))
+                int error = (int)_window.Invoke(new Func<int>(() => RegisterHotKey(_window.Handle, id, (uint)modifier, (uint)key) ? 0 : Marshal.GetLastWin32Error()));
+                if (error == 0)
                     _registeredIds.Add(id);
                 else
-                    Logging.WriteError("KeyboardHook > RegisterHotKey(): " + modifier + "+" + key + " could not be registered (error " + Marshal.GetLastWin32Error() + ").", true);
+                    Logging.WriteError("KeyboardHook > RegisterHotKey(): " + modifier + "+" + key + " could not be registered (error " + error + ").", true);
             }
             catch (Exception e)
             {
@@ -83,10 +94,14 @@ namespace robotManager.Helpful
                 return;
             try
             {
-                foreach (int id in _registeredIds)
-                    UnregisterHotKey(_window.Handle, id);
-                _registeredIds.Clear();
-                _window.DestroyHandle();
+                _window.Invoke(new Action(() =>
+                {
+                    foreach (int id in _registeredIds)
+                        UnregisterHotKey(_window.Handle, id);
+                    _registeredIds.Clear();
+                    _window.Dispose();
+                    Application.ExitThread();
+                }));
             }
             catch (Exception e)
             {
@@ -95,14 +110,14 @@ namespace robotManager.Helpful
             _window = null;
         }
 
-        private sealed class HotKeyWindow : NativeWindow
+        private sealed class HotKeyWindow : Control
         {
             private readonly KeyboardHook _hook;
 
             public HotKeyWindow(KeyboardHook hook)
             {
                 _hook = hook;
-                CreateHandle(new CreateParams { Caption = "" });
+                CreateHandle();
             }
 
             protected override void WndProc(ref Message m)

@@ -1,6 +1,5 @@
 // Stand-in for the navigation server. It answers from its folder: "Exist?mapName=N" gives the mesh version kept in
-// <folder>/N.txt ("-1" when none); "Client?mapName=M&x=X&y=Y&wRAuthSessionKey=K" gives <folder>/M_X_Y.tile in Base64
-// ("-1" when missing or without a session key). Run: NavServer.exe <folder> [url].
+// <folder>/N.txt ("-1" when none). Run: NavServer.exe <folder> [url].
 using System;
 using System.IO;
 using System.Net;
@@ -43,11 +42,8 @@ namespace NavServer
         {
             var q = request.QueryString;
             string job = request.Url.AbsolutePath.Trim('/');
-            string file = job == "Exist" ? Path.Combine(_folder, q["mapName"] + ".txt")
-                : job != "Client" || string.IsNullOrEmpty(q["wRAuthSessionKey"]) ? "" : Path.Combine(_folder, q["mapName"] + "_" + q["x"] + "_" + q["y"] + ".tile");
-            if (!File.Exists(file))
-                return "-1";
-            return file.EndsWith(".txt") ? File.ReadAllText(file) : Convert.ToBase64String(File.ReadAllBytes(file));
+            string file = job == "Exist" ? Path.Combine(_folder, q["mapName"] + ".txt") : "";
+            return File.Exists(file) ? File.ReadAllText(file) : "-1";
         }
 
         public void Dispose()

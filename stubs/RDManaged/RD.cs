@@ -34,7 +34,6 @@ namespace RDManaged
         private class Tile
         {
             public float Height;
-            public readonly List<Tuple<float[], float, PolyArea>> Marks = new List<Tuple<float[], float, PolyArea>>();
         }
 
         private readonly RDSettings _settings;
@@ -91,24 +90,7 @@ namespace RDManaged
         public bool MarkAreaInCircle(float[] center, float radius, float[] extents, PolyArea area)
         {
             Tile tile = TileAt(center);
-            if (tile == null || Math.Abs(tile.Height - center[1]) > extents[1])
-                return false;
-            tile.Marks.Add(Tuple.Create(center, radius, area));
-            return true;
-        }
-
-        /// <summary>
-        /// The area of the ground at pos: the last mark covering it, Ground when none.
-        /// </summary>
-        public PolyArea GetPolyArea(float[] pos)
-        {
-            Tile tile = TileAt(pos);
-            PolyArea area = PolyArea.Ground;
-            if (tile != null)
-                foreach (var m in tile.Marks)
-                    if (Math.Pow(m.Item1[0] - pos[0], 2) + Math.Pow(m.Item1[2] - pos[2], 2) <= m.Item2 * m.Item2)
-                        area = m.Item3;
-            return area;
+            return tile != null && Math.Abs(tile.Height - center[1]) <= extents[1];
         }
 
         public bool FindPath(float[] start, float[] end, float[] extents, int maxCount, ref List<float> path, ref bool partial)

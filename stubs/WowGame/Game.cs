@@ -44,7 +44,6 @@ namespace WowGame
         }
 
         public int ProcessId { get; private set; }
-        public string ProcessName => "Wow";
         public string WorldFile { get; }
         public bool HasExited { get; private set; }
 
@@ -63,18 +62,6 @@ namespace WowGame
         {
             lock (_games)
                 return _games.TryGetValue(processId, out Game g) ? g : null;
-        }
-
-        public static List<Game> Running
-        {
-            get { lock (_games) return _games.Values.ToList(); }
-        }
-
-        public void Exit()
-        {
-            HasExited = true;
-            lock (_games)
-                _games.Remove(ProcessId);
         }
 
         DynValue Call(string function, params object[] args)
@@ -151,11 +138,6 @@ namespace WowGame
             });
         }
 
-        public bool FrameLocked
-        {
-            get { lock (_lock) return _frameLocked; }
-        }
-
         public void LockFrame()
         {
             lock (_lock)
@@ -179,7 +161,6 @@ namespace WowGame
         public void ClickToMove(float x, float y, float z) => InFrame(() => Call("Game_ClickToMove", x, y, z));
         public void StopMove() => InFrame(() => Call("Game_StopMove"));
         public void SetFacing(float facing) => InFrame(() => Call("Game_SetFacing", facing));
-        public void SetTarget(ulong guid) => InFrame(() => Call("Game_SetTarget", (double)guid));
         public bool Interact(ulong guid) => InFrame(() => Call("Game_Interact", (double)guid).CastToBool());
         public bool ClickTerrain(float x, float y, float z) => InFrame(() => Call("Game_ClickTerrain", x, y, z).CastToBool());
 

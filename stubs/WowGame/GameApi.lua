@@ -603,7 +603,6 @@ end
 function Game_ClickToMove(x, y, z) P.dest, P.fwd, P.strafe = { x = x, y = y, z = z }, 0, 0 end
 function Game_StopMove() P.dest, P.fwd, P.strafe, P.turn = nil, 0, 0, 0 end
 function Game_SetFacing(f) P.facing = f % (2 * pi) end
-function Game_SetTarget(g) setTarget(g) end
 function Game_Interact(g)
     local u = W.byGuid[g]
     if u and u.health then setTarget(g) end

@@ -1,25 +1,16 @@
-using System;
-using System.Linq;
 using WowGame;
 
 namespace robotManager.MemoryClass
 {
     /// <summary>
-    /// The game processes running on this machine (the game stand-in's process table).
+    /// Game processes (the game stand-in's, which run inside this program).
     /// </summary>
     public static class Process
     {
-        public static int[] GetProcessIds(string processName = "Wow")
+        /// <summary>Starts the game on a world file; returns its process id.</summary>
+        public static int Start(string worldFile)
         {
-            return Game.Running.Where(g => !g.HasExited && string.Equals(g.ProcessName, processName, StringComparison.OrdinalIgnoreCase))
-                .Select(g => g.ProcessId).ToArray();
-        }
-
-        /// <summary>The file the process was started with (the game's world file), or "" when there is no such process.</summary>
-        public static string GetCommandLine(int processId)
-        {
-            Game game = Game.ByProcessId(processId);
-            return game == null ? "" : game.WorldFile;
+            return Game.Start(worldFile).ProcessId;
         }
     }
 }

@@ -19,11 +19,6 @@ namespace wManager.Plugin
             get { return Path.Combine(System.Windows.Forms.Application.StartupPath, "Plugins"); }
         }
 
-        public static List<IPlugin> Plugins
-        {
-            get { lock (_loaded) return _loaded.ToList(); }
-        }
-
         private static IPlugin Create(string fileName)
         {
             Assembly assembly = Assembly.LoadFrom(Path.Combine(PluginsFolder, fileName));

@@ -21,11 +21,6 @@ namespace wManager.Wow.Helpers
             get { return Path.Combine(System.Windows.Forms.Application.StartupPath, "FightClass", wManagerSetting.CurrentSetting.CustomClass); }
         }
 
-        public static bool IsLoaded
-        {
-            get { return _instance != null; }
-        }
-
         public static float GetRange
         {
             get
@@ -61,6 +56,11 @@ namespace wManager.Wow.Helpers
                 try
                 {
                     DisposeCustomClass();
+                    if (string.IsNullOrEmpty(wManagerSetting.CurrentSetting.CustomClass))
+                    {
+                        Logging.Write("No fight class is named in the settings.");
+                        return false;
+                    }
                     ICustomClass instance = Create();
                     _instance = instance;
                     _thread = new Thread(() =>

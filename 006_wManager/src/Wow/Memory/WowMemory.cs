@@ -1,6 +1,4 @@
 using System;
-using System.IO;
-using System.Linq;
 using robotManager.Helpful;
 using wManager.Wow.Helpers;
 using Process = robotManager.MemoryClass.Process;
@@ -28,23 +26,13 @@ namespace wManager.Wow.Memory
         }
 
         /// <summary>
-        /// Attaches to the game named on the command line: a process id, or a world file; a world file no running game
-        /// has open is started first.
+        /// Starts the game on the world file named on the command line and attaches to it.
         /// </summary>
-        public static bool AttachGame(string processIdOrWorldFile)
+        public static bool AttachGame(string worldFile)
         {
             try
             {
-                int processId;
-                if (!int.TryParse(processIdOrWorldFile, out processId))
-                {
-                    string path = Path.GetFullPath(processIdOrWorldFile);
-                    processId = Process.GetProcessIds("Wow")
-                        .FirstOrDefault(id => string.Equals(Process.GetCommandLine(id), path, StringComparison.OrdinalIgnoreCase));
-                    if (processId == 0)
-                        processId = WowGame.Game.Start(path).ProcessId;
-                }
-                return Attach(processId);
+                return Attach(Process.Start(worldFile));
             }
             catch (Exception e)
             {
