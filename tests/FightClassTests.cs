@@ -215,5 +215,61 @@ namespace Tests
                 Assert.True((bool)setting.GetMethod("Save", Type.EmptyTypes).Invoke(friendly, null));
             });
         }
+
+        private const string HunterWorld = @"return { realm = 'Testrealm',
+    player = { guid = 16, name = 'Hunttest', class = 'HUNTER', level = 20, mana = 500, target = 256, pet = 48, speed = 14,
+        spells = { { id = 75, name = 'Auto Shot', range = 35, damage = 20, autoRepeat = true, interval = 0.5, gcd = false },
+            { id = 1130, name = ""Hunter's Mark"", rank = 1, range = 100, gcd = false, aura = { debuff = true, duration = 120 } },
+            { id = 14323, name = ""Hunter's Mark"", rank = 2, range = 100, gcd = false, aura = { debuff = true, duration = 120 } },
+            { id = 3044, name = 'Arcane Shot', rank = 1, cost = 25, range = 35, damage = 15, cooldown = 6, gcd = false },
+            { id = 14281, name = 'Arcane Shot', rank = 2, cost = 40, range = 35, damage = 30, cooldown = 6, gcd = false },
+            { id = 136, name = 'Mend Pet', cost = 40, pet = true, cast = 0.3, heal = 30, gcd = false },
+            { id = 6991, name = 'Feed Pet', feed = true, gcd = false, aura = { id = 1539, duration = 10 } },
+            { id = 26297, name = 'Berserking', self = true, aura = true, cooldown = 180, gcd = false } },
+        bags = { [0] = { slots = 16, items = { [2] = { id = 117, count = 5 } } } } },
+    spells = { { id = 1539, name = 'Feed Pet Effect' } },
+    items = { [117] = { name = 'Tough Jerky', type = 'Consumable', stack = 20 } },
+    units = { { guid = 48, name = 'Wolf', reaction = 'Friendly', x = 2, health = 40, maxHealth = 100, happiness = 1,
+            spells = { { id = 17253, name = 'Bite', damage = 10, harmful = true, cooldown = 10, gcd = false } } },
+        { guid = 256, name = 'Mottled Boar', health = 200, reaction = 'Hostile', x = 10 } } }";
+
+        [Fact]
+        public void HunterMendsAndFeedsItsPetThenKitesPullsAndShootsAsItsSettingsSay()
+        {
+            Func<string, Action> settings = changes => () =>
+            {
+                Type setting = Assembly.LoadFrom(CustomClass.FightClassPath).GetType("iHunterProSettings");
+                object s = Activator.CreateInstance(setting);
+                foreach (string change in changes.Split(';'))
+                {
+                    PropertyInfo p = setting.GetProperty(change.Split('=')[0]);
+                    p.SetValue(s, Convert.ChangeType(change.Split('=')[1], p.PropertyType));
+                }
+                Assert.True((bool)setting.GetMethod("Save", Type.EmptyTypes).Invoke(s, null));
+            };
+            Func<WoWUnit> boar = () => ObjectManager.GetObjectWoWUnit().Single(u => u.Name == "Mottled Boar");
+            Func<float> bite = () => Lua.LuaDoString<float>("local _, d = GetSpellCooldown(1, 'pet') return d");
+            Run("iHunterPro.dll", HunterWorld, instance =>
+            {
+                Until(() => ObjectManager.Pet.HaveBuff("Feed Pet Effect") && ObjectManager.Pet.HealthPercent > 50);
+                Assert.Equal(new[] { "Mend Pet", "Feed Pet" }, Casts());
+                Assert.Equal(4, Lua.LuaDoString<int>("return GetItemCount('Tough Jerky')"));
+
+                Fight.InFight = true;
+                Until(() => Casts().Contains("Arcane Shot") && !ObjectManager.Me.GetMove);
+                Assert.True(boar().GetDistance >= 20 && bite() > 0 && boar().Target == ObjectManager.Pet.Guid);
+                Assert.Equal(new[] { "Hunter's Mark", "Auto Shot", "Berserking", "Arcane Shot" }, Casts().Skip(2));
+                Assert.True(boar().HaveDebuff("Hunter's Mark") && ObjectManager.Me.HaveBuff("Berserking"));
+            }, settings("FirstSkill=Bite;RaceSkill=Berserking;PetFood=Tough Jerky"));
+
+            Run("iHunterPro.dll", HunterWorld, instance =>
+            {
+                Fight.InFight = true;
+                Until(() => boar().IsDead, 8000);
+                Assert.Equal(new[] { "Auto Shot", "Mend Pet" }, Casts().OrderBy(c => c));
+                Assert.Equal(0f, ObjectManager.Me.Position.X);
+                Assert.Equal(0f, bite());
+            }, settings("FirstSkill=Claw;HuntersMark=False;UseAS=False;KiteRange=5"));
+        }
     }
 }

@@ -85,12 +85,16 @@ namespace Tests
         public void HunterCountsItemsAndReadsPetSpells()
         {
             GameCoreTests.StartWorld(World);
-            // The count of the last matching stack, not the 257 arrows in all; 100 when none.
-            Assert.Equal(57, Call("iHunterPro.dll", "GetItemCount", "Rough Arrow"));
-            Assert.Equal(100, Call("iHunterPro.dll", "GetItemCount", "Heavy Shot"));
+            Assert.Equal(257, Call("iHunterPro.dll", "GetItemCount", "Rough Arrow"));
+            Assert.Equal(0, Call("iHunterPro.dll", "GetItemCount", "Heavy Shot"));
             Assert.True((bool)Call("iHunterPro.dll", "IsSpellUsablePet", "Growl"));
             Lua.LuaDoString("CastSpell(2, 'pet')");
             Assert.False((bool)Call("iHunterPro.dll", "IsSpellUsablePet", "Growl"));
+            // A spell missing from the book ends the search at once.
+            Assert.False((bool)Call("iHunterPro.dll", "IsSpellUsablePet", "Claw"));
+            Assert.Equal(0, Call("iHunterPro.dll", "IsRepeatAction", "Multi-Shot"));
+            GameCoreTests.StartWorld("return { player = { guid = 16, name = 'Few', spells = { { id = 75, name = 'Auto Shot', autoRepeat = true } } } }");
+            Assert.Equal(0f, Call("iHunterPro.dll", "GetGlobalCooldown"));
         }
 
         [Fact]

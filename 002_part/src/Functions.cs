@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using wManager.Wow.Class;
 using wManager.Wow.Helpers;
@@ -20,7 +21,7 @@ public static class Functions
     {
         // Places the spell on action slot 35 to read its auto-repeat state, so whatever was in
         // that slot is replaced.
-        int cd = Lua.LuaDoString<int>("local i,a,sn sn=\"" + SpellName + "\" i=0 while a~=sn do i=i+1 a=GetSpellName(i,\"spell\")end PickupSpell(i, \"spell\") PlaceAction(35) ClearCursor() cd = IsAutoRepeatAction(35)", "cd");
+        int cd = Lua.LuaDoString<int>("local i,a,sn sn=\"" + SpellName + "\" i=0 repeat i=i+1 a=GetSpellName(i,\"spell\") until a==sn or not a PickupSpell(i, \"spell\") PlaceAction(35) ClearCursor() cd = IsAutoRepeatAction(35)", "cd");
         return cd;
     }
     public static async Task FillSpellBk()
@@ -45,9 +46,8 @@ public static class Functions
     }
     public static int GetItemCount(string ItemName)
     {
-        // Looks in bags 0 to 4 and matches by substring. It returns the count of the last matching
-        // stack, not a total, and 100 when nothing matches.
-        return Lua.LuaDoString<int>("ammo = 100; for bag = 0,4,1 do for slot = 1, GetContainerNumSlots(bag), 1 do local name = GetContainerItemLink(bag,slot); if name and string.find(name, \"" + ItemName + "\") then local _, count = GetContainerItemInfo(bag,slot) ammo = count; end; end; end;", "ammo");
+        // Looks in bags 0 to 4, matches by substring and adds up the matching stacks.
+        return Lua.LuaDoString<int>("ammo = 0; for bag = 0,4,1 do for slot = 1, GetContainerNumSlots(bag), 1 do local name = GetContainerItemLink(bag,slot); if name and string.find(name, \"" + ItemName + "\") then local _, count = GetContainerItemInfo(bag,slot) ammo = ammo + count; end; end; end;", "ammo");
     }
     public static bool KnownSpell(string SpellName)
     {
@@ -68,8 +68,8 @@ public static class Functions
         if (ObjectManager.Pet.IsValid)
         {
             // The first value from GetSpellCooldown is the start time, which is 0 when the spell
-            // is ready, so a ready spell yields 1.
-            int rangeMin = Lua.LuaDoString<int>("cd=\"\" local i,a,sn sn=\"" + SpellName + "\" i=0 while a~=sn do i=i+1 a=GetSpellName(i,\"pet\")end cd = GetSpellCooldown(i,\"pet\") + 1", "cd");
+            // is ready, so a ready spell yields 1; a spell the pet lacks yields 3.
+            int rangeMin = Lua.LuaDoString<int>("cd=3 local i,a,sn sn=\"" + SpellName + "\" i=0 repeat i=i+1 a=GetSpellName(i,\"pet\") until a==sn or not a if a then cd = GetSpellCooldown(i,\"pet\") + 1 end", "cd");
 
             if (rangeMin <= 2)
             {
@@ -106,13 +106,11 @@ public static class Functions
     }
     public static float GetGlobalCooldown()
     {
-        // Only the first five spellbook entries are checked. The first remaining cooldown in (0,
+        // Only the first five spellbook entries (or fewer) are checked. The first remaining cooldown in (0,
         // 1.5] counts as the global cooldown. For example, 0.8 is returned as is, while 3.0 is
         // skipped.
-        for (int i = 0; i < 5; i++)
+        foreach (Spell spell in SpellManager.SpellBook().Take(5))
         {
-            Spell spell = SpellManager.SpellBook()[i];
-
             float globalCooldown = Lua.LuaDoString<float>(
                  string.Format(
                      @"

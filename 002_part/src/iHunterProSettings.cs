@@ -28,7 +28,7 @@ public class iHunterProSettings : Settings
     }
 
     /// <summary>
-    /// Stays null until Load has run, and keeps its previous value if Load throws.
+    /// Stays null until Load has run; defaults when the file can't be read.
     /// </summary>
     public static iHunterProSettings CurrentSetting { get; set; }
 
@@ -66,6 +66,7 @@ public class iHunterProSettings : Settings
         catch (Exception e)
         {
             Logging.WriteError("iHunterProSettings > Load(): " + e);
+            CurrentSetting = new iHunterProSettings();
         }
         // False covers both "defaults created" and "load failed", so callers can't tell them apart
         // from the result alone.

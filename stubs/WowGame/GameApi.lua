@@ -248,6 +248,7 @@ local function castSpell(c, s, t, pos)
     if not t and not pos then
         local tg = W.byGuid[c.target]
         if s.self then t = c
+        elseif s.pet then t = unit("pet")
         elseif harmful(s) then t = tg
         else t = (tg and tg.reaction >= 4 and (alive(tg) or s.resurrect)) and tg or c end
     end
