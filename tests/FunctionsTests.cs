@@ -93,8 +93,10 @@ namespace Tests
             // A spell missing from the book ends the search at once.
             Assert.False((bool)Call("iHunterPro.dll", "IsSpellUsablePet", "Claw"));
             Assert.Equal(0, Call("iHunterPro.dll", "IsRepeatAction", "Multi-Shot"));
-            GameCoreTests.StartWorld("return { player = { guid = 16, name = 'Few', spells = { { id = 75, name = 'Auto Shot', autoRepeat = true } } } }");
+            GameCoreTests.StartWorld("return { player = { guid = 16, name = 'Few', spells = { { id = 75, name = 'Auto Shot', autoRepeat = true } }, " +
+                                     "bags = { [0] = { slots = 4, items = { { id = 4605, count = 3 } } } } }, items = { [4605] = { name = 'Red-speckled Mushroom' } } }");
             Assert.Equal(0f, Call("iHunterPro.dll", "GetGlobalCooldown"));
+            Assert.Equal(3, Call("iHunterPro.dll", "GetItemCount", "Red-speckled Mushroom"));
         }
 
         [Fact]

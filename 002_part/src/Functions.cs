@@ -46,8 +46,8 @@ public static class Functions
     }
     public static int GetItemCount(string ItemName)
     {
-        // Looks in bags 0 to 4, matches by substring and adds up the matching stacks.
-        return Lua.LuaDoString<int>("ammo = 0; for bag = 0,4,1 do for slot = 1, GetContainerNumSlots(bag), 1 do local name = GetContainerItemLink(bag,slot); if name and string.find(name, \"" + ItemName + "\") then local _, count = GetContainerItemInfo(bag,slot) ammo = ammo + count; end; end; end;", "ammo");
+        // Looks in bags 0 to 4, matches by plain substring and adds up the matching stacks.
+        return Lua.LuaDoString<int>("ammo = 0; for bag = 0,4,1 do for slot = 1, GetContainerNumSlots(bag), 1 do local name = GetContainerItemLink(bag,slot); if name and string.find(name, \"" + ItemName + "\", 1, true) then local _, count = GetContainerItemInfo(bag,slot) ammo = ammo + count; end; end; end;", "ammo");
     }
     public static bool KnownSpell(string SpellName)
     {
