@@ -2,14 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
-using System.Threading.Tasks;
 using robotManager.Helpful;
 using wManager.Wow.Helpers;
 using wManager.Wow.ObjectManager;
 
 public class Main : ICustomClass
 {
-    private Task _fillSpellBk;
     private bool _isLaunched;
 
     public float Range
@@ -21,7 +19,8 @@ public class Main : ICustomClass
     {
         _isLaunched = true;
         iHunterProSettings.Load();
-        _fillSpellBk = Functions.FillSpellBk();
+        // The rotation starts on a full spell book: SpellBk is not safe to read while it is filled.
+        Functions.FillSpellBk().Wait();
         Logging.Write("[iHunterPro] Is initialized.");
         // Rotation() loops until Dispose clears _isLaunched.
         Rotation();
@@ -52,7 +51,6 @@ public class Main : ICustomClass
             Thread.Sleep(100 + (int)(Functions.GetGlobalCooldown() * 1000));
         }
         // The spell book is scanned again on the next Initialize.
-        _fillSpellBk.Wait();
         Functions.SpellBk.Clear();
         Logging.Write("[iHunterPro] Is now stopped.");
     }
