@@ -28,7 +28,7 @@ public static class Functions
     {
         // This overwrites action slot 35 as a side effect. The auto-repeat state is read from that
         // slot.
-        return Lua.LuaDoString<int>("local i,a,sn sn=\"" + SpellName + "\" i=0 while a~=sn do i=i+1 a=GetSpellName(i,\"spell\")end PickupSpell(i, \"spell\") PlaceAction(35) ClearCursor() cd = IsAutoRepeatAction(35)", "cd");
+        return Lua.LuaDoString<int>("local i,a,sn sn=\"" + SpellName + "\" i=0 repeat i=i+1 a=GetSpellName(i,\"spell\") until a==sn or not a PickupSpell(i, \"spell\") PlaceAction(35) ClearCursor() cd = IsAutoRepeatAction(35)", "cd");
     }
 
     /// <summary>
@@ -94,11 +94,11 @@ public static class Functions
             return false;
     }
 
-    public static int GetCooldown(this Spell spell)
+    public static float GetCooldown(this Spell spell)
     {
         // Remaining time is duration minus elapsed time. For example, start 100, duration 8 and
-        // now 103 gives 5.
-        return Lua.LuaDoString<int>($@"
+        // now 103.5 gives 4.5.
+        return Lua.LuaDoString<float>($@"
         cooldownLeft = 0;
 
         local start, duration, enabled = GetSpellCooldown(""{spell.Name}"");
@@ -107,14 +107,15 @@ public static class Functions
         end", "cooldownLeft");
     }
 
-    public static int GetGlobalCooldown()
+    public static float GetGlobalCooldown()
     {
-        // Only the first five spellbook spells are checked. The first one with a short nonzero
-        // cooldown supplies the result, and 0 means none are cooling down.
-        for (int i = 0; i < 5; i++)
+        // Only the first five spellbook spells (or fewer) are checked. The first one with a short
+        // nonzero cooldown supplies the result, and 0 means none are cooling down.
+        List<Spell> book = SpellManager.SpellBook();
+        for (int i = 0; i < 5 && i < book.Count; i++)
         {
-            Spell spell = SpellManager.SpellBook()[i];
-            int cd = Lua.LuaDoString<int>($@"
+            Spell spell = book[i];
+            float cd = Lua.LuaDoString<float>($@"
             cooldownLeft = 0;
 
             local start, duration, enabled = GetSpellCooldown(""{spell.Name}"");
@@ -141,16 +142,17 @@ public static class Functions
     public static bool CheckBuff(string SpellName)
     {
         // The frame is locked only when locking is allowed and it is not already locked. Both
-        // return paths unlock it, so the lock is not left held.
-        if (Hook.AllowFrameLock && !WowMemory.FrameIsLocked)
+        // return paths unlock it only then, so a caller's lock stays held.
+        bool lockHere = Hook.AllowFrameLock && !WowMemory.FrameIsLocked;
+        if (lockHere)
             WowMemory.LockFrame();
         if (ObjectManager.Target.HaveBuff(SpellName))
         {
-            if (Hook.AllowFrameLock && WowMemory.FrameIsLocked)
+            if (lockHere)
                 WowMemory.UnlockFrame(true);
             return true;
         }
-        if (Hook.AllowFrameLock && WowMemory.FrameIsLocked)
+        if (lockHere)
             WowMemory.UnlockFrame(true);
         return false;
     }

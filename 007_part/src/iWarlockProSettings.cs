@@ -39,8 +39,8 @@ public class iWarlockProSettings : Settings
     }
 
     /// <summary>
-    /// Load assigns this on every path except an exception. Callers should run Load before reading
-    /// it, or it may still be null.
+    /// Load assigns this on every path. Callers should run Load before reading it, or it may
+    /// still be null.
     /// </summary>
     public static iWarlockProSettings CurrentSetting { get; set; }
 
@@ -75,7 +75,8 @@ public class iWarlockProSettings : Settings
         }
         catch (Exception e)
         {
-            // After an exception CurrentSetting keeps whatever it held before the call.
+            // After an exception (a file that can't be read) the defaults are in use.
+            CurrentSetting = new iWarlockProSettings();
             Logging.WriteError("iWarlockProSettings > Load(): " + e);
         }
         return false;
