@@ -215,5 +215,61 @@ namespace Tests
                 Assert.True((bool)setting.GetMethod("Save", Type.EmptyTypes).Invoke(friendly, null));
             });
         }
+
+        [Fact]
+        public void WarlockRestsItsPetMakesAStoneThenDotsAndFillsAsItsSettingsSay()
+        {
+            const string world = @"return { realm = 'Testrealm',
+    player = { guid = 16, name = 'Locktest', class = 'WARLOCK', level = 30, health = 1000, mana = 500, maxMana = 1000, target = 256, pet = 48,
+        spells = { { id = 686, name = 'Shadow Bolt', cost = 20, range = 30, damage = 5 },
+        { id = 172, name = 'Corruption', cost = 20, range = 30, aura = { debuff = true, duration = 60 } },
+        { id = 980, name = 'Curse of Agony', cost = 20, range = 30, aura = { debuff = true, duration = 60 } },
+        { id = 348, name = 'Immolate', cost = 20, range = 30, aura = { debuff = true, duration = 60 } },
+        { id = 1454, name = 'Life Tap', power = 'HEALTH', cost = 20, self = true, mana = 150, gcd = false },
+        { id = 5782, name = 'Fear', cost = 20, range = 20, aura = { debuff = true, duration = 60 } },
+        { id = 6201, name = 'Create Healthstone (Minor)', self = true, reagent = 6265, creates = 5512 },
+        { id = 5019, name = 'Shoot', range = 30, damage = 1, autoRepeat = true, gcd = false } },
+        bags = { [0] = { slots = 16, items = { [1] = { id = 6265 } } } } },
+    items = { [6265] = { name = 'Soul Shard' }, [5512] = { name = 'Minor Healthstone', use = { heal = 100 } } },
+    units = { { guid = 48, name = 'Voidwalker', reaction = 'Friendly', x = 2, health = 200, maxHealth = 500, mana = 300,
+            spells = { { id = 17767, name = 'Consume Shadows', cost = 50, self = true, heal = 200 } } },
+        { guid = 256, name = 'Mottled Boar', health = 5000, reaction = 'Hostile', x = 10, target = 16, inCombat = true } } }";
+            Type settings = null;
+            Func<List<string>> fight = () => Casts().Where(c => c != "Life Tap" && c != "Create Healthstone (Minor)").ToList();
+            Run("iWarlockPro.dll", world, instance =>
+            {
+                Until(() => ObjectManager.Pet.HealthPercent == 80 && ItemsManager.GetItemCountByNameLUA("Minor Healthstone") == 1, 8000);
+                Assert.Equal(0, ItemsManager.GetItemCountByNameLUA("Soul Shard"));
+                Assert.True(ObjectManager.Me.ManaPercentage >= 75 && Casts().Contains("Life Tap"));
+
+                Fight.InFight = true;
+                Until(() => Casts().Contains("Shoot"), 15000);
+                List<string> casts = fight();
+                Assert.Equal("Fear", casts[0]);
+                Assert.True(casts.IndexOf("Corruption") < casts.IndexOf("Curse of Agony") && casts.IndexOf("Curse of Agony") < casts.IndexOf("Immolate") &&
+                            casts.IndexOf("Immolate") < casts.IndexOf("Shoot") && !casts.Contains("Shadow Bolt"));
+            }, () =>
+            {
+                settings = Assembly.LoadFrom(CustomClass.FightClassPath).GetType("iWarlockProSettings");
+                File.Delete(Settings.AdviserFilePathAndName("iWarlockPro-Mage", "Locktest.Testrealm"));
+            });
+
+            // The character's settings file, written by the class's own Save: pull with Immolate, no Fear, Shadow Bolt once the DoTs are up.
+            Run("iWarlockPro.dll", world, instance =>
+            {
+                Fight.InFight = true;
+                Until(() => Casts().Contains("Shadow Bolt"), 15000);
+                List<string> casts = fight();
+                Assert.Equal("Immolate", casts[0]);
+                Assert.True(casts.IndexOf("Curse of Agony") < casts.IndexOf("Shadow Bolt") && !casts.Contains("Fear") && !casts.Contains("Shoot"));
+            }, () =>
+            {
+                object changed = Activator.CreateInstance(settings);
+                settings.GetProperty("ImmoPull").SetValue(changed, true);
+                settings.GetProperty("AlwaysShadowbolt").SetValue(changed, true);
+                settings.GetProperty("UseFearAttacked").SetValue(changed, false);
+                Assert.True((bool)settings.GetMethod("Save", Type.EmptyTypes).Invoke(changed, null));
+            });
+        }
     }
 }

@@ -46,7 +46,7 @@ namespace Tests
 
         [Theory]
         [InlineData("iHunterPro.dll", 1.5f)]
-        [InlineData("iWarlockPro.dll", 1f)]
+        [InlineData("iWarlockPro.dll", 1.5f)]
         [InlineData("iMagePro.dll", 1.5f)]
         public void MainScansTheSpellBookAndFunctionsReadTheGame(string dll, float globalCooldown)
         {
@@ -103,8 +103,17 @@ namespace Tests
             Assert.False(WowMemory.FrameIsLocked);
             WowMemory.LockFrame();
             Assert.False((bool)Call("iWarlockPro.dll", "CheckBuff", "Frost Armor"));
-            // It also ends a lock its caller holds.
-            Assert.False(WowMemory.FrameIsLocked);
+            // A lock its caller holds stays held.
+            Assert.True(WowMemory.FrameIsLocked);
+            WowMemory.UnlockFrame();
+
+            // A spell the book lacks is no repeat action, and a book of fewer than five spells gives its global cooldown.
+            Assert.Equal(0, Call("iWarlockPro.dll", "IsRepeatAction", "Shoot"));
+            GameCoreTests.StartWorld("return { player = { guid = 16, name = 'Lock', spells = { { id = 686, name = 'Shadow Bolt', cast = 2 } } } }");
+            WowMemory.LockFrame();
+            Lua.LuaDoString("CastSpellByName('Shadow Bolt')");
+            Assert.Equal(1.5f, Call("iWarlockPro.dll", "GetGlobalCooldown"));
+            WowMemory.UnlockFrame();
         }
 
         [Theory]

@@ -1,5 +1,5 @@
 -- Stand-in for the game client: the spell effects a warlock's rotation needs, read from these world-file spell fields:
--- mana = mana the cast gives its caster (Life Tap; power = "HEALTH" makes the cost health), reagent = item id the cast
+-- mana, drain = mana, health the cast gives its caster (Life Tap, Drain Life; power = "HEALTH" makes the cost health), reagent = item id the cast
 -- uses up (refused without it), creates = item id the cast puts into the bags, shard = item id the caster gets when a
 -- unit dies under the spell's debuff (Drain Soul), and on a pet's spell sacrifice = seconds: the pet dies and its
 -- master gets the spell as a buff for that long.
@@ -78,6 +78,7 @@ CastSpellByName = shards(function(name, onSelf)
     local ok = byName(name, onSelf)
     if ok and s then
         if s.mana then W.player.mana = math.min(W.player.maxMana, W.player.mana + s.mana) end
+        if s.drain then W.player.health = math.min(W.player.maxHealth, W.player.health + s.drain) end
         if s.reagent then take(s.reagent) end
         if s.creates then give(s.creates) end
     end
