@@ -1,8 +1,8 @@
 -- Stand-in for the game client: the spell effects a warlock's rotation needs, read from these world-file spell fields:
--- mana, drain = mana, health the cast gives its caster (Life Tap, Drain Life; power = "HEALTH" makes the cost health), reagent = item id the cast
--- uses up (refused without it), creates = item id the cast puts into the bags, shard = item id the caster gets when a
--- unit dies under the spell's debuff (Drain Soul), and on a pet's spell sacrifice = seconds: the pet dies and its
--- master gets the spell as a buff for that long.
+-- mana, drain = mana, health the cast gives its caster (Life Tap, Drain Life; power = "HEALTH": the cost is health),
+-- reagent = item id the cast uses up (refused without it), creates = item id the cast puts into the bags, shard = item id
+-- the caster gets when a unit dies under the spell's debuff (Drain Soul), and on a pet's spell sacrifice = seconds: the
+-- pet dies and its master gets the spell as a buff for that long.
 local W
 local load = Game_Load
 function Game_Load(w, now)
