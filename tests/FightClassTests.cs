@@ -215,5 +215,79 @@ namespace Tests
                 Assert.True((bool)setting.GetMethod("Save", Type.EmptyTypes).Invoke(friendly, null));
             });
         }
+
+        private const string MageWorld = @"return { realm = 'Testrealm',
+    player = { guid = 16, name = 'Frosty', class = 'MAGE', level = 20, health = 800, maxMana = 1500, mana = MANA, target = 256,
+        auras = { { id = 339, name = 'Entangling Roots', debuff = true, root = true } }, spells = {
+        { id = 116, name = 'Frostbolt', rank = 1, cost = 25, range = 30, cast = 1.5, damage = 20, aura = { debuff = true, duration = 5, slow = 0.4 } },
+        { id = 205, name = 'Frostbolt', rank = 2, cost = 35, range = 30, cast = 1.8, damage = 35, aura = { debuff = true, duration = 6, slow = 0.4 } },
+        { id = 2136, name = 'Fire Blast', rank = 1, cost = 40, range = 20, cooldown = 8, damage = 25 },
+        { id = 120, name = 'Cone of Cold', rank = 1, cost = 100, self = true, radius = 10, cooldown = 10, damage = 30,
+            aura = { debuff = true, duration = 8, slow = 0.5 } },
+        { id = 1463, name = 'Mana Shield', rank = 1, cost = 90, self = true, aura = { duration = 60 } },
+        { id = 1953, name = 'Blink', cost = 50, self = true, cooldown = 15, blink = 20 },
+        { id = 118, name = 'Polymorph', rank = 1, cost = 60, range = 30, cast = 1.5, aura = { debuff = true, duration = 20, stun = true } },
+        { id = 5019, name = 'Shoot', range = 30, damage = 12, autoRepeat = true, interval = 1.5, gcd = false } } },
+    units = { { guid = 256, name = 'Kobold Miner', health = 1000, reaction = 'Hostile', x = 12, target = 16, inCombat = true, damage = 25, speed = 6 },
+        { guid = 257, name = 'Kobold Vermin', health = 300, reaction = 'Hostile', x = -24, y = 3, ADD damage = 15, speed = 5 } } }";
+
+        [Fact]
+        public void MageBlinksOutOfARootKitesAndCastsWhatItsSettingsAskFor()
+        {
+            string file = Settings.AdviserFilePathAndName("iMagePro-Mage", "Frosty.Testrealm");
+            Run("iMagePro.dll", MageWorld.Replace("MANA", "1500").Replace("ADD", ""), instance =>
+            {
+                Fight.InFight = true;
+                Until(() => Casts().Contains("Frostbolt"), 8000);
+                Assert.Equal("Blink", Casts()[0]);
+                Assert.False(ObjectManager.Me.Rooted);
+                // Blinked 20 yards away from the miner, then kited the slowed miner 20 yards further.
+                Until(() => ObjectManager.Me.Position.X < -25, 15000);
+                Assert.True(Casts().Contains("Fire Blast") && !new[] { "Cone of Cold", "Polymorph", "Mana Shield", "Shoot" }.Any(Casts().Contains));
+            }, () => File.Delete(file));
+
+            Run("iMagePro.dll", MageWorld.Replace("MANA", "400").Replace("ADD", "target = 16, inCombat = true,"), instance =>
+            {
+                Fight.InFight = true;
+                Until(() => Casts().Contains("Shoot") && Casts().Contains("Cone of Cold"), 8000);
+                Assert.True(ObjectManager.GetWoWUnitByName("Kobold Vermin").Single().HaveDebuff("Polymorph") && ObjectManager.Me.HaveBuff("Mana Shield"));
+                Assert.True(ObjectManager.Me.Rooted && !new[] { "Blink", "Fire Blast", "Frostbolt" }.Any(Casts().Contains));
+            }, () =>
+            {
+                Type setting = Assembly.LoadFrom(CustomClass.FightClassPath).GetType("iMageProSettings");
+                object changed = Activator.CreateInstance(setting);
+                foreach (string name in new[] { "UseCoC", "UsePoly", "UseWand", "UseManaShield" })
+                    setting.GetProperty(name).SetValue(changed, true);
+                foreach (string name in new[] { "UseBlink", "UseFireBlast" })
+                    setting.GetProperty(name).SetValue(changed, false);
+                Assert.True((bool)setting.GetMethod("Save", Type.EmptyTypes).Invoke(changed, null));
+            });
+            File.Delete(file);
+        }
+
+        [Fact]
+        public void MageFunctionsStopAtTheEndOfAShortBook()
+        {
+            GameCoreTests.StartWorld(@"return { player = { guid = 16, name = 'Frosty', target = 256, spells = {
+        { id = 5019, name = 'Shoot', range = 30, damage = 1, autoRepeat = true, gcd = false },
+        { id = 116, name = 'Frostbolt', range = 30, damage = 1 } } },
+    units = { { guid = 256, name = 'Kobold Miner', health = 1000, reaction = 'Hostile', x = 12 } } }");
+            Type functions = Assembly.LoadFrom(Path.Combine(Application.StartupPath, "FightClass", "iMagePro.dll")).GetType("Functions");
+            Func<string, object[], object> call = (name, args) => functions.GetMethod(name).Invoke(null, args);
+            Lua.LuaDoString("CastSpellByName('Shoot')");
+            Assert.Equal(1, call("IsRepeatAction", new object[] { "Shoot" }));
+            Assert.Equal(0, call("IsRepeatAction", new object[] { "Fireball" }));
+            wManager.Wow.Memory.WowMemory.LockFrame();
+            try
+            {
+                Assert.Equal(0f, call("GetGlobalCooldown", new object[0]));
+                Lua.LuaDoString("CastSpellByName('Frostbolt')");
+                Assert.Equal(1.5f, call("GetGlobalCooldown", new object[0]));
+            }
+            finally
+            {
+                wManager.Wow.Memory.WowMemory.UnlockFrame();
+            }
+        }
     }
 }

@@ -17,7 +17,7 @@ using robotManager.Products;
 public class iMageProSettings : robotManager.Helpful.Settings
 {
     /// <summary>
-    /// Null until Load runs; Load then always assigns it unless an exception is thrown first.
+    /// Null until Load runs; Load then always assigns it (the defaults when the file can't be read).
     /// </summary>
     public static iMageProSettings CurrentSetting { get; set; }
 
@@ -71,6 +71,7 @@ public class iMageProSettings : robotManager.Helpful.Settings
         catch (Exception e)
         {
             Logging.WriteError("iMageProSettings > Load(): " + e);
+            CurrentSetting = new iMageProSettings();
         }
         return false;
     }
@@ -154,8 +155,8 @@ public static class Functions
     public static int IsRepeatAction(string SpellName)
     {
         // Walks the spellbook until the name matches, then puts that spell on action slot 35 so
-        // IsAutoRepeatAction can be queried there.
-        return Lua.LuaDoString<int>("local i,a,sn sn=\"" + SpellName + "\" i=0 while a~=sn do i=i+1 a=GetSpellName(i,\"spell\")end PickupSpell(i, \"spell\") PlaceAction(35) ClearCursor() cd = IsAutoRepeatAction(35)", "cd");
+        // IsAutoRepeatAction can be queried there (an empty slot when the book lacks the spell).
+        return Lua.LuaDoString<int>("local i,a,sn sn=\"" + SpellName + "\" i=0 while a~=sn and i<MAX_SPELLS do i=i+1 a=GetSpellName(i,\"spell\")end PickupSpell(i, \"spell\") PlaceAction(35) ClearCursor() cd = IsAutoRepeatAction(35)", "cd");
     }
     public static async Task FillSpellBk()
     {
@@ -233,8 +234,8 @@ public static class Functions
 
     public static float GetGlobalCooldown()
     {
-        // Only the first five spellbook entries are checked.
-        for (int i = 0; i < 5; i++)
+        // Only the first five spellbook entries (fewer in a smaller book) are checked.
+        for (int i = 0; i < 5 && i < SpellManager.SpellBook().Count; i++)
         {
             Spell spell = SpellManager.SpellBook()[i];
             float cooldownLeft = Lua.LuaDoString<float>(string.Format(@"

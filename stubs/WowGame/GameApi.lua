@@ -245,6 +245,7 @@ local function castSpell(c, s, t, pos)
     local pw = (s.power or "MANA"):lower()
     if (s.cost or 0) > c[pw] then return fail("Not enough " .. pw .. ".") end
     if s.ground and not pos then c.pendingGround = s return true end
+    if s.self and harmful(s) then pos = pos or c end
     if not t and not pos then
         local tg = W.byGuid[c.target]
         if s.self then t = c

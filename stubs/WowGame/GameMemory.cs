@@ -13,7 +13,7 @@
 //   descriptors (+0x500): 0x00 guid, 0x0C entry, 0x10 scale; item: 0x18 owner, 0x20 contained, 0x38 stack count;
 //     unit: 0x20 summon (pet), 0x30 summoned by, 0x40 target, 0x58 health, 0x5C 5 powers, 0x70 max health,
 //     0x74 5 max powers, 0x88 level, 0x8C reaction, 0x90 race|class<<8|gender<<16|power type<<24, 0x94 mount display id,
-//     0x98 area flags (1 = indoors), 0xB8 unit flags (0x2 not attackable, 0x80000 in combat).
+//     0x98 area flags (1 = indoors), 0xB8 unit flags (0x2 not attackable, 0x40000 stunned, 0x80000 in combat).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -195,7 +195,8 @@ namespace WowGame
                 U32(objects, de + 0x94, (uint)N(t, "mount"));
                 U32(objects, de + 0x98, t.Get("indoors").CastToBool() ? 1u : 0u);
                 bool alive = N(t, "health") > 0;
-                U32(objects, de + 0xB8, (t.Get("notAttackable").CastToBool() ? 0x2u : 0) | (alive && t.Get("inCombat").CastToBool() ? 0x80000u : 0));
+                U32(objects, de + 0xB8, (t.Get("notAttackable").CastToBool() ? 0x2u : 0) | (alive && t.Get("inCombat").CastToBool() ? 0x80000u : 0)
+                                        | (t.Get("stunned").CastToBool() ? 0x40000u : 0));
             }
 
             uint om = d.Alloc(0x30);

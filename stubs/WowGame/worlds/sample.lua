@@ -3,7 +3,8 @@
 --   map = { id, name (continent folder), zone, subzone, instanceType },
 --   player = unit fields + { class, race, speed, money, talentPoints, pet (guid), party = { guids },
 --     spells = book order { id, name, rank, cost, power ("MANA"/"RAGE"/"ENERGY"), range, cast (s), cooldown (s), gcd (false = off),
---       damage, heal, aura = true or { id, name, duration, debuff, type = "Magic"/"Curse"/"Disease"/"Poison" }, self, harmful,
+--       damage, heal, aura = true or { id, name, duration, debuff, type = "Magic"/"Curse"/"Disease"/"Poison" }, self (a harmful one hits
+--       the units within radius of the caster), harmful,
 --       ground + radius, autoRepeat + interval, combo, finisher, texture },
 --     talents = { tab, name, tier, column, rank, maxRank }, meleeDamage, attackSpeed,
 --     bags = { [0..4] = { id (bag item, 1-4), slots, items = { [slot] = { id, count, name } } } } },

@@ -45,7 +45,7 @@ namespace wManager.Wow.Memory
         internal static class Flags
         {
             public const uint NotAttackable = 0x2, InCombat = 0x80000, Indoors = 0x1, Moving = 0xF, Flying = 0x1000000,
-                Harmful = 0x1;
+                Harmful = 0x1, Rooted = 0x1000, Stunned = 0x40000;
         }
     }
 }

@@ -111,6 +111,16 @@ namespace wManager.Wow.ObjectManager
             get { return Descriptor(Offsets.Descriptor.MountDisplayId) != 0; }
         }
 
+        public bool IsStunned
+        {
+            get { return (Descriptor(Offsets.Descriptor.UnitFlags) & Offsets.Flags.Stunned) != 0; }
+        }
+
+        public bool Rooted
+        {
+            get { return (ReadUInt32(Offsets.Object.MovementFlags) & Offsets.Flags.Rooted) != 0; }
+        }
+
         public bool InCombatFlagOnly
         {
             get { return (Descriptor(Offsets.Descriptor.UnitFlags) & Offsets.Flags.InCombat) != 0; }
