@@ -289,5 +289,59 @@ namespace Tests
                 wManager.Wow.Memory.WowMemory.UnlockFrame();
             }
         }
+
+        private const string FrostMageWorld = @"return { realm = 'Testrealm',
+    player = { guid = 16, name = 'Frosty', class = 'MAGE', level = 20, health = 800, mana = 1500, target = 256, party = { 32 }, spells = {
+        { id = 116, name = 'Frostbolt', rank = 1, cost = 25, range = 30, cast = 1.5, damage = 20, aura = { debuff = true, duration = 5, slow = 0.4 } },
+        { id = 205, name = 'Frostbolt', rank = 2, cost = 35, range = 30, cast = 1.8, damage = 35, aura = { debuff = true, duration = 6, slow = 0.4 } },
+        { id = 122, name = 'Frost Nova', rank = 1, cost = 55, self = true, radius = 10, cooldown = 25, damage = 10,
+            aura = { debuff = true, duration = 3, root = true } },
+        { id = 120, name = 'Cone of Cold', rank = 1, cost = 100, self = true, radius = 10, cooldown = 10, damage = 30,
+            aura = { debuff = true, duration = 8, slow = 0.5 } },
+        { id = 1463, name = 'Mana Shield', rank = 1, cost = 90, self = true, aura = { duration = 60 } },
+        { id = 1953, name = 'Blink', cost = 50, self = true, cooldown = 15, blink = 20 },
+        { id = 118, name = 'Polymorph', rank = 1, cost = 60, range = 30, cast = 1.5, aura = { debuff = true, duration = 20, stun = true } },
+        { id = 1459, name = 'Arcane Intellect', rank = 1, cost = 60, range = 30, aura = { duration = 1800 } },
+        { id = 5019, name = 'Shoot', range = 30, damage = 12, autoRepeat = true, interval = 1.5, gcd = false } } },
+    units = { { guid = 32, name = 'Healbot', player = true, health = 500, reaction = 'Friendly', x = -3, y = 2 },
+        { guid = 256, name = 'Kobold Miner', health = 1000, reaction = 'Hostile', x = 8, target = 16, inCombat = true, damage = 25, speed = 7 },
+        { guid = 257, name = 'Kobold Vermin', health = 300, reaction = 'Hostile', x = -20, y = 5, target = 16, inCombat = true, damage = 15 } } }";
+
+        [Fact]
+        public void FrostMageNovasGetsAwayAndCastsWhatItsSettingsAskFor()
+        {
+            string file = Settings.AdviserFilePathAndName("FrostMageSettings", "Frosty.Testrealm");
+            Run("FrostMage.dll", FrostMageWorld, instance =>
+            {
+                Fight.InFight = true;
+                Until(() => Casts().Contains("Cone of Cold"), 15000);
+                List<string> casts = Casts();
+                Assert.True(casts.IndexOf("Polymorph") < casts.IndexOf("Frost Nova") && casts.IndexOf("Frost Nova") < casts.IndexOf("Blink") &&
+                            casts.IndexOf("Blink") < casts.IndexOf("Frostbolt"));
+                Assert.True(ObjectManager.GetWoWUnitByName("Kobold Vermin").Single().HaveDebuff("Polymorph"));
+                Assert.False(new[] { "Arcane Intellect", "Mana Shield", "Shoot" }.Any(casts.Contains));
+            }, () => File.Delete(file));
+
+            Run("FrostMage.dll", FrostMageWorld, instance =>
+            {
+                Until(() => ObjectManager.GetObjectWoWPlayer().Single().HaveBuff("Arcane Intellect") && ObjectManager.Me.HaveBuff("Mana Shield"));
+                Fight.InFight = true;
+                // Ran 15 yards further from the rooted miner, then the wand joins Frostbolt.
+                Until(() => Casts().Contains("Shoot"), 8000);
+                Assert.True(ObjectManager.Me.Position.X < -12 && Casts().IndexOf("Frost Nova") < Casts().IndexOf("Frostbolt"));
+                Assert.False(new[] { "Polymorph", "Blink", "Cone of Cold" }.Any(Casts().Contains));
+            }, () =>
+            {
+                Type setting = Assembly.LoadFrom(CustomClass.FightClassPath).GetType("FrostMageSetting");
+                object changed = Activator.CreateInstance(setting);
+                foreach (string name in new[] { "BuffFriendly", "AlwaysManaShield", "GoodWand" })
+                    setting.GetProperty(name).SetValue(changed, true);
+                foreach (string name in new[] { "PolyEnemies", "Cone", "Blink", "FrameLock" })
+                    setting.GetProperty(name).SetValue(changed, false);
+                setting.GetProperty("KiteDistance").SetValue(changed, 15);
+                Assert.True((bool)setting.GetMethod("Save", Type.EmptyTypes).Invoke(changed, null));
+            });
+            File.Delete(file);
+        }
     }
 }

@@ -48,8 +48,7 @@ public class FrostMageSetting : Settings
         try
         {
             // Returns true only when an existing file was loaded. Returns false both when defaults
-            // were created and when an exception occurred. After an exception, CurrentSetting
-            // keeps its previous value, which may still be null.
+            // were created and when an exception occurred; after an exception the defaults are taken too.
             if (
                 System.IO.File.Exists(AdviserFilePathAndName("FrostMageSettings",
                     wManager.Wow.ObjectManager.ObjectManager.Me.Name + "." + Usefuls.RealmName)))
@@ -63,6 +62,7 @@ public class FrostMageSetting : Settings
         catch (Exception e)
         {
             Logging.WriteError("FrostMageSetting > Load(): " + e, true);
+            CurrentSetting = new FrostMageSetting();
         }
         return false;
     }
