@@ -1,8 +1,8 @@
 -- Stand-in for the game client: units that run after their target, slows, roots and stuns, Blink.
 -- Unit field speed (yards/s): a unit in combat runs to its target until it is in its reach (range, 5).
 -- Aura fields, on the aura or on its spell's aura table: slow (the share of speed it takes), root (no moving), stun (no
--- moving, no swings). The player's root shows in its movement flags (0x1000), a unit's stun in its unit flags (field
--- stunned, 0x40000). Spell field blink = yards: the caster is put that far ahead and freed of roots and stuns.
+-- moving, no swings). The player's root shows in its movement flags (0x1000), a unit's or the player's stun in the unit flags
+-- (field stunned, 0x40000). Spell field blink = yards: the caster is put that far ahead and freed of roots and stuns.
 local W
 local load = Game_Load
 function Game_Load(w, now)
@@ -43,6 +43,7 @@ function Game_Update(now)
         end
         u.stunned = get(u, "stun") ~= nil
     end
+    P.stunned = get(P, "stun") ~= nil
 end
 
 local flags = Game_MoveFlags
