@@ -29,6 +29,8 @@ public class Main : ICustomClass
         _isLaunched = true;
         iMageProSettings.Load();
         _fillSpellBk = Functions.FillSpellBk();
+        // The rules ask the book: the loop starts once it is scanned.
+        _fillSpellBk.Wait();
         Logging.Write("[iMagePro] Is initialized.");
         Rotation();
     }
