@@ -4,11 +4,7 @@
 -- moving, no swings). The player's root shows in its movement flags (0x1000), a unit's or the player's stun in the unit flags
 -- (field stunned, 0x40000). Spell field blink = yards: the caster is put that far ahead and freed of roots and stuns.
 local W
-local load = Game_Load
-function Game_Load(w, now)
-    W = w
-    load(w, now)
-end
+Game_OnLoad(function(w) W = w end)
 
 local function of(a, key)
     local s = W.spelldb[a.id]

@@ -3,11 +3,7 @@
 -- (spells spend it with power = "ASTRAL"). Spell field resurrect = health: the spell brings a dead friendly target back.
 -- Talent field teaches = a spell record: the talent's first point puts that spell into the spell book.
 local W
-local load = Game_Load
-function Game_Load(w, now)
-    W = w
-    load(w, now)
-end
+Game_OnLoad(function(w) W = w end)
 
 local POWER = { [0] = "mana", "rage", "focus", "energy", "happiness", [8] = "astral" }
 function UnitPower(u, kind)

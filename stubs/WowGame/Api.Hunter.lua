@@ -3,11 +3,7 @@
 -- the pet is happy again and gets the spell's aura ({ id, duration }; its name is the record of that id). A pet spell with taunt = true turns the pet's
 -- target on the pet. PetAttack sends the pet at the player's target.
 local W
-local load = Game_Load
-function Game_Load(w, now)
-    W = w
-    load(w, now)
-end
+Game_OnLoad(function(w) W = w end)
 
 local function pet() return W.byGuid[W.player.pet or 0] end
 

@@ -4,11 +4,7 @@
 -- the caster gets when a unit dies under the spell's debuff (Drain Soul), and on a pet's spell sacrifice = seconds: the
 -- pet dies and its master gets the spell as a buff for that long.
 local W
-local load = Game_Load
-function Game_Load(w, now)
-    W = w
-    load(w, now)
-end
+Game_OnLoad(function(w) W = w end)
 
 local function count(id)
     local n = 0

@@ -62,7 +62,12 @@ local function register(s)
     if s.id and not W.spelldb[s.id] then W.spelldb[s.id] = s end
 end
 
+-- An API file that keeps the world table asks for it here: f(w) runs first as each world loads.
+local onLoad = {}
+function Game_OnLoad(f) onLoad[#onLoad + 1] = f end
+
 function Game_Load(w, now)
+    for _, f in ipairs(onLoad) do f(w) end
     W, P = w, w.player
     W.now, W.byGuid, W.spelldb, W.itemCd = now, {}, {}, {}
     W.units, W.objects, W.items, W.obstacles = W.units or {}, W.objects or {}, W.items or {}, W.obstacles or {}

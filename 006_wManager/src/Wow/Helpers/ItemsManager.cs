@@ -21,8 +21,7 @@ namespace wManager.Wow.Helpers
         /// <summary>The item's name; "" when the game does not know the id.</summary>
         public static string GetNameById(int id)
         {
-            string name = Lua.LuaDoString<string>("return GetItemInfo(" + id + ")");
-            return name == "nil" ? "" : name;
+            return Lua.LuaDoString<string>("return GetItemInfo(" + id + ")");
         }
 
         /// <summary>How many of the item the bags hold, all stacks together.</summary>
