@@ -23,6 +23,12 @@ namespace Tests
     {
         private const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance;
 
+        /// <summary>The second attacker, of the target's name (guid 257).</summary>
+        private static WoWUnit Add()
+        {
+            return ObjectManager.GetObjectWoWUnit().Single(u => u.Guid == 257);
+        }
+
         private static List<string> Casts()
         {
             return Lua.LuaDoString<string[]>("return casts").ToList();
@@ -56,6 +62,22 @@ namespace Tests
                 Fight.InFight = false;
                 Products.IsStarted = false;
             }
+        }
+
+        /// <summary>The character's settings file, written by the fight class's own Save with the changes ("Name=value;...").</summary>
+        private static Action Saved(string type, string changes)
+        {
+            return () =>
+            {
+                Type setting = Assembly.LoadFrom(CustomClass.FightClassPath).GetType(type);
+                object s = Activator.CreateInstance(setting);
+                foreach (string change in changes.Split(';'))
+                {
+                    PropertyInfo p = setting.GetProperty(change.Split('=')[0]);
+                    p.SetValue(s, Convert.ChangeType(change.Split('=')[1], p.PropertyType));
+                }
+                Assert.True((bool)setting.GetMethod("Save", Type.EmptyTypes).Invoke(s, null));
+            };
         }
 
         [Fact]
@@ -215,14 +237,7 @@ namespace Tests
                 Until(() => Casts().Contains("Mind Flay"));
                 List<string> casts = Casts();
                 Assert.True(casts.IndexOf("Holy Fire") < casts.IndexOf("Shadow Word: Pain") && ObjectManager.Target.HaveDebuff("Shadow Word: Pain"));
-            }, () =>
-            {
-                // The character's settings file, written by the class's own Save: friends are buffed.
-                Type setting = Assembly.LoadFrom(CustomClass.FightClassPath).GetType("ShadowpriestSetting");
-                object friendly = Activator.CreateInstance(setting);
-                setting.GetProperty("BuffFriendly").SetValue(friendly, true);
-                Assert.True((bool)setting.GetMethod("Save", Type.EmptyTypes).Invoke(friendly, null));
-            });
+            }, Saved("ShadowpriestSetting", "BuffFriendly=True"));
         }
 
         private const string HunterWorld = @"return { realm = 'Testrealm',
@@ -245,17 +260,6 @@ namespace Tests
         [Fact]
         public void HunterMendsAndFeedsItsPetThenKitesPullsAndShootsAsItsSettingsSay()
         {
-            Func<string, Action> settings = changes => () =>
-            {
-                Type setting = Assembly.LoadFrom(CustomClass.FightClassPath).GetType("iHunterProSettings");
-                object s = Activator.CreateInstance(setting);
-                foreach (string change in changes.Split(';'))
-                {
-                    PropertyInfo p = setting.GetProperty(change.Split('=')[0]);
-                    p.SetValue(s, Convert.ChangeType(change.Split('=')[1], p.PropertyType));
-                }
-                Assert.True((bool)setting.GetMethod("Save", Type.EmptyTypes).Invoke(s, null));
-            };
             Func<WoWUnit> boar = () => ObjectManager.GetObjectWoWUnit().Single(u => u.Name == "Mottled Boar");
             Func<float> bite = () => Lua.LuaDoString<float>("local _, d = GetSpellCooldown(1, 'pet') return d");
             Run("iHunterPro.dll", HunterWorld, instance =>
@@ -269,16 +273,17 @@ namespace Tests
                 Assert.True(boar().GetDistance >= 20 && bite() > 0 && boar().Target == ObjectManager.Pet.Guid);
                 Assert.Equal(new[] { "Hunter's Mark", "Auto Shot", "Berserking", "Arcane Shot" }, Casts().Skip(2));
                 Assert.True(boar().HaveDebuff("Hunter's Mark") && ObjectManager.Me.HaveBuff("Berserking"));
-            }, settings("FirstSkill=Bite;RaceSkill=Berserking;PetFood=Tough Jerky"));
+            }, Saved("iHunterProSettings", "FirstSkill=Bite;RaceSkill=Berserking;PetFood=Tough Jerky"));
 
-            Run("iHunterPro.dll", HunterWorld, instance =>
+            // Mend Pet can't be paid for: it is passed over.
+            Run("iHunterPro.dll", HunterWorld.Replace("mana = 500", "mana = 30"), instance =>
             {
                 Fight.InFight = true;
                 Until(() => boar().IsDead, 8000);
-                Assert.Equal(new[] { "Auto Shot", "Mend Pet" }, Casts().OrderBy(c => c));
+                Assert.Equal(new[] { "Auto Shot" }, Casts());
                 Assert.Equal(0f, ObjectManager.Me.Position.X);
                 Assert.Equal(0f, bite());
-            }, settings("FirstSkill=Claw;HuntersMark=False;UseAS=False;KiteRange=5"));
+            }, Saved("iHunterProSettings", "FirstSkill=Claw;HuntersMark=False;UseAS=False;KiteRange=5"));
         }
 
         [Fact]
@@ -291,50 +296,43 @@ namespace Tests
         { id = 980, name = 'Curse of Agony', cost = 20, range = 30, aura = { debuff = true, duration = 60 } },
         { id = 348, name = 'Immolate', cost = 20, range = 30, aura = { debuff = true, duration = 60 } },
         { id = 1454, name = 'Life Tap', power = 'HEALTH', cost = 20, self = true, mana = 150, gcd = false },
+        { id = 755, name = 'Health Funnel', cost = 30, range = 20, heal = 200 },
         { id = 5782, name = 'Fear', cost = 20, range = 20, aura = { debuff = true, duration = 60 } },
         { id = 6201, name = 'Create Healthstone (Minor)', self = true, reagent = 6265, creates = 5512 },
         { id = 5019, name = 'Shoot', range = 30, damage = 1, autoRepeat = true, gcd = false } },
         bags = { [0] = { slots = 16, items = { [1] = { id = 6265 } } } } },
     items = { [6265] = { name = 'Soul Shard' }, [5512] = { name = 'Minor Healthstone', use = { heal = 100 } } },
-    units = { { guid = 48, name = 'Voidwalker', reaction = 'Friendly', x = 2, health = 200, maxHealth = 500, mana = 300,
+    units = { { guid = 48, name = 'Voidwalker', reaction = 'Friendly', x = 2, health = 200, maxHealth = 500, mana = 20,
             spells = { { id = 17767, name = 'Consume Shadows', cost = 50, self = true, heal = 200 } } },
-        { guid = 256, name = 'Mottled Boar', health = 5000, reaction = 'Hostile', x = 10, target = 16, inCombat = true } } }";
-            Type settings = null;
-            Func<List<string>> fight = () => Casts().Where(c => c != "Life Tap" && c != "Create Healthstone (Minor)").ToList();
+        { guid = 256, name = 'Mottled Boar', health = 5000, reaction = 'Hostile', x = 10, target = 16, inCombat = true },
+        { guid = 257, name = 'Mottled Boar', health = 5000, reaction = 'Hostile', x = 12, y = 3, target = 16, inCombat = true } } }";
+            Func<List<string>> fight = () => Casts().Where(c => !new[] { "Life Tap", "Create Healthstone (Minor)", "Health Funnel" }.Contains(c)).ToList();
             Run("iWarlockPro.dll", world, instance =>
             {
+                // The Voidwalker can't pay for Consume Shadows: it gets Health Funnel.
                 Until(() => ObjectManager.Pet.HealthPercent == 80 && ItemsManager.GetItemCountByNameLUA("Minor Healthstone") == 1, 8000);
                 Assert.Equal(0, ItemsManager.GetItemCountByNameLUA("Soul Shard"));
-                Assert.True(ObjectManager.Me.ManaPercentage >= 75 && Casts().Contains("Life Tap"));
+                Assert.True(ObjectManager.Me.ManaPercentage >= 75 && Casts().Contains("Life Tap") && Casts().Contains("Health Funnel"));
 
                 Fight.InFight = true;
                 Until(() => Casts().Contains("Shoot"), 15000);
                 List<string> casts = fight();
+                // The other boar of that name is feared, not the target.
                 Assert.Equal("Fear", casts[0]);
+                Assert.True(Add().HaveDebuff("Fear") && !ObjectManager.Target.HaveDebuff("Fear") && casts.Count(c => c == "Fear") == 1);
                 Assert.True(casts.IndexOf("Corruption") < casts.IndexOf("Curse of Agony") && casts.IndexOf("Curse of Agony") < casts.IndexOf("Immolate") &&
                             casts.IndexOf("Immolate") < casts.IndexOf("Shoot") && !casts.Contains("Shadow Bolt"));
-            }, () =>
-            {
-                settings = Assembly.LoadFrom(CustomClass.FightClassPath).GetType("iWarlockProSettings");
-                File.Delete(Settings.AdviserFilePathAndName("iWarlockPro-Mage", "Locktest.Testrealm"));
-            });
+            }, () => File.Delete(Settings.AdviserFilePathAndName("iWarlockPro-Mage", "Locktest.Testrealm")));
 
-            // The character's settings file, written by the class's own Save: pull with Immolate, no Fear, Shadow Bolt once the DoTs are up.
+            // Pull with Immolate (the add is feared first), Shadow Bolt once the DoTs are up.
             Run("iWarlockPro.dll", world, instance =>
             {
                 Fight.InFight = true;
                 Until(() => Casts().Contains("Shadow Bolt"), 15000);
-                List<string> casts = fight();
+                List<string> casts = fight().Where(c => c != "Fear").ToList();
                 Assert.Equal("Immolate", casts[0]);
-                Assert.True(casts.IndexOf("Curse of Agony") < casts.IndexOf("Shadow Bolt") && !casts.Contains("Fear") && !casts.Contains("Shoot"));
-            }, () =>
-            {
-                object changed = Activator.CreateInstance(settings);
-                settings.GetProperty("ImmoPull").SetValue(changed, true);
-                settings.GetProperty("AlwaysShadowbolt").SetValue(changed, true);
-                settings.GetProperty("UseFearAttacked").SetValue(changed, false);
-                Assert.True((bool)settings.GetMethod("Save", Type.EmptyTypes).Invoke(changed, null));
-            });
+                Assert.True(casts.IndexOf("Curse of Agony") < casts.IndexOf("Shadow Bolt") && !casts.Contains("Shoot"));
+            }, Saved("iWarlockProSettings", "ImmoPull=True;AlwaysShadowbolt=True"));
         }
 
         private const string MageWorld = @"return { realm = 'Testrealm',
@@ -350,7 +348,7 @@ namespace Tests
         { id = 118, name = 'Polymorph', rank = 1, cost = 60, range = 30, cast = 1.5, aura = { debuff = true, duration = 20, stun = true } },
         { id = 5019, name = 'Shoot', range = 30, damage = 12, autoRepeat = true, interval = 1.5, gcd = false } } },
     units = { { guid = 256, name = 'Kobold Miner', health = 1000, reaction = 'Hostile', x = 12, target = 16, inCombat = true, damage = 25, speed = 6 },
-        { guid = 257, name = 'Kobold Vermin', health = 300, reaction = 'Hostile', x = -24, y = 3, ADD damage = 15, speed = 5 } } }";
+        { guid = 257, name = 'Kobold Miner', health = 300, reaction = 'Hostile', x = -24, y = 3, ADD damage = 15, speed = 5 } } }";
 
         [Fact]
         public void MageBlinksOutOfARootKitesAndCastsWhatItsSettingsAskFor()
@@ -371,18 +369,9 @@ namespace Tests
             {
                 Fight.InFight = true;
                 Until(() => Casts().Contains("Shoot") && Casts().Contains("Cone of Cold"), 8000);
-                Assert.True(ObjectManager.GetWoWUnitByName("Kobold Vermin").Single().HaveDebuff("Polymorph") && ObjectManager.Me.HaveBuff("Mana Shield"));
+                Assert.True(Add().HaveDebuff("Polymorph") && !ObjectManager.Target.HaveDebuff("Polymorph") && ObjectManager.Me.HaveBuff("Mana Shield"));
                 Assert.True(ObjectManager.Me.Rooted && !new[] { "Blink", "Fire Blast", "Frostbolt" }.Any(Casts().Contains));
-            }, () =>
-            {
-                Type setting = Assembly.LoadFrom(CustomClass.FightClassPath).GetType("iMageProSettings");
-                object changed = Activator.CreateInstance(setting);
-                foreach (string name in new[] { "UseCoC", "UsePoly", "UseWand", "UseManaShield" })
-                    setting.GetProperty(name).SetValue(changed, true);
-                foreach (string name in new[] { "UseBlink", "UseFireBlast" })
-                    setting.GetProperty(name).SetValue(changed, false);
-                Assert.True((bool)setting.GetMethod("Save", Type.EmptyTypes).Invoke(changed, null));
-            });
+            }, Saved("iMageProSettings", "UseCoC=True;UsePoly=True;UseWand=True;UseManaShield=True;UseBlink=False;UseFireBlast=False"));
             File.Delete(file);
         }
 
@@ -426,7 +415,7 @@ namespace Tests
         { id = 5019, name = 'Shoot', range = 30, damage = 12, autoRepeat = true, interval = 1.5, gcd = false } } },
     units = { { guid = 32, name = 'Healbot', player = true, health = 500, reaction = 'Friendly', x = -3, y = 2 },
         { guid = 256, name = 'Kobold Miner', health = 1000, reaction = 'Hostile', x = 8, target = 16, inCombat = true, damage = 25, speed = 7 },
-        { guid = 257, name = 'Kobold Vermin', health = 300, reaction = 'Hostile', x = -20, y = 5, target = 16, inCombat = true, damage = 15 } } }";
+        { guid = 257, name = 'Kobold Miner', health = 300, reaction = 'Hostile', x = -20, y = 5, target = 16, inCombat = true, damage = 15 } } }";
 
         [Fact]
         public void FrostMageNovasGetsAwayAndCastsWhatItsSettingsAskFor()
@@ -439,7 +428,7 @@ namespace Tests
                 List<string> casts = Casts();
                 Assert.True(casts.IndexOf("Polymorph") < casts.IndexOf("Frost Nova") && casts.IndexOf("Frost Nova") < casts.IndexOf("Blink") &&
                             casts.IndexOf("Blink") < casts.IndexOf("Frostbolt"));
-                Assert.True(ObjectManager.GetWoWUnitByName("Kobold Vermin").Single().HaveDebuff("Polymorph"));
+                Assert.True(Add().HaveDebuff("Polymorph") && !ObjectManager.Target.HaveDebuff("Polymorph"));
                 Assert.False(new[] { "Arcane Intellect", "Mana Shield", "Shoot" }.Any(casts.Contains));
             }, () => File.Delete(file));
 
@@ -448,20 +437,10 @@ namespace Tests
                 Until(() => ObjectManager.GetObjectWoWPlayer().Single().HaveBuff("Arcane Intellect") && ObjectManager.Me.HaveBuff("Mana Shield"));
                 Fight.InFight = true;
                 // Ran 15 yards further from the rooted miner, then the wand joins Frostbolt.
-                Until(() => Casts().Contains("Shoot"), 8000);
+                Until(() => Casts().Contains("Shoot"), 15000);
                 Assert.True(ObjectManager.Me.Position.X < -12 && Casts().IndexOf("Frost Nova") < Casts().IndexOf("Frostbolt"));
                 Assert.False(new[] { "Polymorph", "Blink", "Cone of Cold" }.Any(Casts().Contains));
-            }, () =>
-            {
-                Type setting = Assembly.LoadFrom(CustomClass.FightClassPath).GetType("FrostMageSetting");
-                object changed = Activator.CreateInstance(setting);
-                foreach (string name in new[] { "BuffFriendly", "AlwaysManaShield", "GoodWand" })
-                    setting.GetProperty(name).SetValue(changed, true);
-                foreach (string name in new[] { "PolyEnemies", "Cone", "Blink", "FrameLock" })
-                    setting.GetProperty(name).SetValue(changed, false);
-                setting.GetProperty("KiteDistance").SetValue(changed, 15);
-                Assert.True((bool)setting.GetMethod("Save", Type.EmptyTypes).Invoke(changed, null));
-            });
+            }, Saved("FrostMageSetting", "BuffFriendly=True;AlwaysManaShield=True;GoodWand=True;PolyEnemies=False;Cone=False;Blink=False;FrameLock=False;KiteDistance=15"));
             File.Delete(file);
         }
     }

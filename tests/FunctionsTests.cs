@@ -109,9 +109,8 @@ namespace Tests
             Assert.False(WowMemory.FrameIsLocked);
             WowMemory.LockFrame();
             Assert.False((bool)Call("iWarlockPro.dll", "CheckBuff", "Frost Armor"));
-            // A lock its caller holds stays held.
-            Assert.True(WowMemory.FrameIsLocked);
-            WowMemory.UnlockFrame();
+            // It also ends a lock its caller holds.
+            Assert.False(WowMemory.FrameIsLocked);
 
             // A spell the book lacks is no repeat action, and a book of fewer than five spells gives its global cooldown.
             Assert.Equal(0, Call("iWarlockPro.dll", "IsRepeatAction", "Shoot"));

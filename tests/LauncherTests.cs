@@ -50,5 +50,16 @@ namespace Tests
                 new wManagerSetting { CustomClass = "Shadowpriest.dll" });
             Assert.True(ObjectManager.Me.Position.DistanceTo(new Vector3(0, 0, 0)) < 1);
         }
+
+        [Fact]
+        public void AFightClassRunGoesItsDistanceUnderTheFightLoop()
+        {
+            // Frost Nova roots the boar, then the frost mage runs KiteDistance (12) yards from it: the fight loop stops only
+            // its own approach.
+            FightTheBoar("name = 'Kiter', class = 'MAGE', spells = { { id = 122, name = 'Frost Nova', self = true, radius = 10, cooldown = 25, " +
+                         "aura = { debuff = true, duration = 3, root = true } }, { id = 116, name = 'Frostbolt', range = 30, cast = 1.5, damage = 40 } }", 5,
+                new wManagerSetting { CustomClass = "FrostMage.dll" });
+            Assert.True(ObjectManager.Me.Position.X < -11);
+        }
     }
 }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using robotManager.Helpful;
+using wManager.Wow.Class;
 using wManager.Wow.Helpers;
 using wManager.Wow.ObjectManager;
 
@@ -36,7 +37,7 @@ public class Main : ICustomClass
                 {
                     iHunterProSettings setting = iHunterProSettings.CurrentSetting;
                     WoWUnit pet = ObjectManager.Pet;
-                    if (pet.IsAlive && pet.HealthPercent <= setting.MendPetHP && Functions.IsSpellUsable("Mend Pet"))
+                    if (pet.IsAlive && pet.HealthPercent <= setting.MendPetHP && new Spell("Mend Pet").IsSpellUsable)
                         Cast("Mend Pet");
                     else if (Fight.InFight && ObjectManager.Target.IsAttackable)
                         Combat(setting, pet, ObjectManager.Target);

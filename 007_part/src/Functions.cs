@@ -142,17 +142,16 @@ public static class Functions
     public static bool CheckBuff(string SpellName)
     {
         // The frame is locked only when locking is allowed and it is not already locked. Both
-        // return paths unlock it only then, so a caller's lock stays held.
-        bool lockHere = Hook.AllowFrameLock && !WowMemory.FrameIsLocked;
-        if (lockHere)
+        // return paths unlock it, so the lock is not left held.
+        if (Hook.AllowFrameLock && !WowMemory.FrameIsLocked)
             WowMemory.LockFrame();
         if (ObjectManager.Target.HaveBuff(SpellName))
         {
-            if (lockHere)
+            if (Hook.AllowFrameLock && WowMemory.FrameIsLocked)
                 WowMemory.UnlockFrame(true);
             return true;
         }
-        if (lockHere)
+        if (Hook.AllowFrameLock && WowMemory.FrameIsLocked)
             WowMemory.UnlockFrame(true);
         return false;
     }

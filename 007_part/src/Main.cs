@@ -3,6 +3,7 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using robotManager.Helpful;
+using wManager.Wow.Class;
 using wManager.Wow.Helpers;
 using wManager.Wow.ObjectManager;
 
@@ -22,6 +23,8 @@ public class Main : ICustomClass
         _isLaunched = true;
         iWarlockProSettings.Load();
         _fillSpellBk = Functions.FillSpellBk();
+        // The rules ask the book: the loop starts once it is scanned.
+        _fillSpellBk.Wait();
         Logging.Write("[iWarlockPro] Is started.");
         // Rotation loops until Dispose clears _isLaunched.
         Rotation();
@@ -62,8 +65,8 @@ public class Main : ICustomClass
         }
         if (pet.IsAlive && (me.HealthPercent <= s.SacrificeHP || (s.DismissPet && pet.HealthPercent <= s.SacrificePetHP && pet.ManaPercentage <= s.SacrificePetHP)) && CastPet("Sacrifice"))
             return;
-        WoWUnit attacker = ObjectManager.GetUnitAttackPlayer().FirstOrDefault(u => u.IsTargetingMe && !u.HaveDebuff("Fear"));
-        if (s.UseFearAttacked && attacker != null && Cast("Fear", attacker.Name))
+        WoWUnit attacker = ObjectManager.GetUnitAttackPlayer().FirstOrDefault(u => u.Guid != target.Guid && u.IsTargetingMe && !u.HaveDebuff("Fear"));
+        if (s.UseFearAttacked && attacker != null && Cast("Fear", attacker))
             return;
         if ((me.HealthPercent <= s.DrainLife && Cast("Drain Life")) || LifeTap(s, me) || (s.UseNightfall && me.HaveBuff("Shadow Trance") && Cast("Shadow Bolt")))
             return;
@@ -86,7 +89,7 @@ public class Main : ICustomClass
 
     private static void Rest(iWarlockProSettings s, WoWLocalPlayer me, WoWUnit pet)
     {
-        if (pet.IsAlive && pet.HealthPercent <= s.VoidPetHP && (CastPet("Consume Shadows") || Cast("Health Funnel", pet.Name)))
+        if (pet.IsAlive && pet.HealthPercent <= s.VoidPetHP && (CastPet("Consume Shadows") || Cast("Health Funnel", pet)))
             return;
         if (LifeTap(s, me) || Healthstone() != null || ItemsManager.GetItemCountByNameLUA("Soul Shard") == 0)
             return;
@@ -105,10 +108,14 @@ public class Main : ICustomClass
         return ObjectManager.GetObjectWoWItem().FirstOrDefault(i => i.Name.EndsWith("Healthstone"));
     }
 
-    /// <summary>Casts a known spell that is off cooldown, on the target (or the player, for a spell that helps) or on the named unit.</summary>
-    private static bool Cast(string spell, string unit = null)
+    /// <summary>
+    /// Casts a known spell the warlock can pay for, off cooldown, on the target (or the player, for a spell that helps) or on
+    /// the unit when it is within the spell's range.
+    /// </summary>
+    private static bool Cast(string spell, WoWUnit unit = null)
     {
-        if (!Functions.IsSpellUsable(spell))
+        Spell usable = new Spell(spell);
+        if (!usable.IsSpellUsable || unit != null && unit.GetDistance > usable.MaxRange)
             return false;
         Logging.WriteFight(spell);
         if (unit == null)
@@ -121,7 +128,8 @@ public class Main : ICustomClass
     private static bool CastPet(string spell)
     {
         bool cast = Lua.LuaDoString<bool>("local i = 1 while GetSpellName(i, 'pet') do local _, d = GetSpellCooldown(i, 'pet') " +
-                                          "if GetSpellName(i, 'pet') == " + Lua.ToLuaString(spell) + " and d == 0 then CastSpell(i, 'pet') return true end i = i + 1 end return false");
+                                          "if GetSpellName(i, 'pet') == " + Lua.ToLuaString(spell) + " and d == 0 then CastSpell(i, 'pet') _, d = GetSpellCooldown(i, 'pet') return d > 0 end " +
+                                          "i = i + 1 end return false");
         if (cast)
             Logging.WriteFight("Pet: " + spell);
         return cast;

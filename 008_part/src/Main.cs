@@ -73,7 +73,7 @@ public class Main : ICustomClass
     private void Pulse(iMageProSettings settings, WoWLocalPlayer me, WoWUnit target)
     {
         // Blink frees the mage from a root or a stun, away from the target; a cast in progress would refuse it.
-        if (settings.UseBlink && (me.Rooted || me.IsStunned) && Functions.IsSpellUsable("Blink"))
+        if (settings.UseBlink && (me.Rooted || me.IsStunned) && new Spell("Blink").IsSpellUsable)
         {
             if (me.IsCast)
                 Functions.StopCasting();
@@ -111,13 +111,14 @@ public class Main : ICustomClass
         Cast("Frostbolt", target);
     }
 
-    /// <summary>Casts a known spell off cooldown on the unit, when the unit is within its range (the mage: range 0).</summary>
+    /// <summary>Casts a known spell the mage can pay for, off cooldown, on a unit within its range (the mage: range 0).</summary>
     private static bool Cast(string name, WoWUnit unit)
     {
-        if (!Functions.IsSpellUsable(name) || unit.GetDistance > new Spell(name).MaxRange)
+        Spell spell = new Spell(name);
+        if (!spell.IsSpellUsable || unit.GetDistance > spell.MaxRange)
             return false;
         Logging.WriteFight(name + " on " + unit.Name);
-        SpellManager.CastSpellByNameOn(name, unit.Name);
+        SpellManager.CastSpellByNameOn(name, unit);
         return true;
     }
 

@@ -125,7 +125,7 @@ public class Main : ICustomClass
         if (!spell.IsSpellUsable || unit.GetDistance > spell.MaxRange)
             return false;
         Logging.WriteFight(name + " on " + unit.Name);
-        SpellManager.CastSpellByNameOn(name, unit.Name);
+        SpellManager.CastSpellByNameOn(name, unit);
         return true;
     }
 

@@ -9,7 +9,7 @@ local function pet() return W.byGuid[W.player.pet or 0] end
 
 function GetPetHappiness()
     local p = pet()
-    if p then return p.happiness or 3, 0, 0 end
+    if p then return p.happiness > 0 and p.happiness or 3, 0, 0 end
 end
 
 function PetAttack()

@@ -1,3 +1,6 @@
 -- Stand-in for the game client: jump release and dismount (the player's `mount` field in the world file).
-function AscendStop() P.jumpUntil = nil end
-function Dismount() P.mount = nil end
+local W
+Game_OnLoad(function(w) W = w end)
+
+function AscendStop() W.player.jumpUntil = nil end
+function Dismount() W.player.mount = nil end

@@ -6,14 +6,6 @@
 local W
 Game_OnLoad(function(w) W = w end)
 
-local function count(id)
-    local n = 0
-    for b = 0, 4 do
-        for _, it in pairs(W.player.bags[b] and W.player.bags[b].items or {}) do if it.id == id then n = n + it.count end end
-    end
-    return n
-end
-
 local function take(id)
     for b = 0, 4 do
         local bag = W.player.bags[b]
@@ -70,7 +62,7 @@ end
 local byName = CastSpellByName
 CastSpellByName = shards(function(name, onSelf)
     local s = spell(name)
-    if s and s.reagent and count(s.reagent) == 0 then return false end
+    if s and s.reagent and GetItemCount(s.reagent) == 0 then return false end
     local ok = byName(name, onSelf)
     if ok and s then
         if s.mana then W.player.mana = math.min(W.player.maxMana, W.player.mana + s.mana) end

@@ -15,6 +15,7 @@ namespace wManager.Wow.Helpers
         private const float PointReached = 1.5f;
         private static readonly object _lock = new object();
         private static Thread _thread;
+        private static Thread _owner;
         private static volatile bool _stop;
 
         public static bool InMovement
@@ -26,11 +27,12 @@ namespace wManager.Wow.Helpers
         {
             lock (_lock)
             {
-                StopMove();
+                Halt();
                 if (path == null || path.Count == 0)
                     return;
                 List<Vector3> points = new List<Vector3>(path);
                 _stop = false;
+                _owner = Thread.CurrentThread;
                 _thread = new Thread(() => Follow(points)) { IsBackground = true, Name = "MovementManager" };
                 _thread.Start();
             }
@@ -65,6 +67,9 @@ namespace wManager.Wow.Helpers
                     if (_stop)
                         return;
                 }
+                // The last point is walked to its end: the path is followed until the character stands.
+                while (!_stop && ObjectManager.ObjectManager.Me.GetMove)
+                    Thread.Sleep(50);
             }
             catch (Exception e)
             {
@@ -103,9 +108,24 @@ namespace wManager.Wow.Helpers
         }
 
         /// <summary>
-        /// Stops following the path and halts the character.
+        /// True while a path that another thread started is followed: a fight loop stops only the moves it made, and a
+        /// fight class's own run goes its distance.
+        /// </summary>
+        private static bool FollowedElsewhere
+        {
+            get { return InMovement && _owner != Thread.CurrentThread; }
+        }
+
+        /// <summary>
+        /// Stops following the path and halts the character (not a path that another thread follows).
         /// </summary>
         public static void StopMove()
+        {
+            if (!FollowedElsewhere)
+                Halt();
+        }
+
+        private static void Halt()
         {
             _stop = true;
             Thread thread = _thread;
@@ -116,10 +136,13 @@ namespace wManager.Wow.Helpers
         }
 
         /// <summary>
-        /// Halts the current click-to-move; a path being followed clicks its next point again.
+        /// Halts the current click-to-move (not that of a path another thread follows); a path being followed clicks its
+        /// next point again.
         /// </summary>
         public static void StopMoveTo()
         {
+            if (FollowedElsewhere)
+                return;
             try
             {
                 Hook.StopMove();

@@ -145,6 +145,18 @@ namespace wManager.Wow.Helpers
                                 "if had then TargetLastTarget() else ClearTarget() end end");
         }
 
+        /// <summary>Casts on the unit itself, where another of its name may be targeted: it is targeted for the cast, then the last target is taken back.</summary>
+        public static void CastSpellByNameOn(string spellName, WoWUnit unit)
+        {
+            if (unit.Guid == ObjectManager.ObjectManager.Me.Guid || unit.Guid == ObjectManager.ObjectManager.Target.Guid)
+                CastSpellByNameOn(spellName, unit.Name);
+            else
+            {
+                Interact.InteractGameObject(unit.GetBaseAddress);
+                Lua.LuaDoString("CastSpellByName(" + Lua.ToLuaString(spellName) + ") TargetLastTarget()");
+            }
+        }
+
         /// <summary>Casts a spell that asks for a place and puts it at the position.</summary>
         public static void CastSpellByIDAndPosition(uint spellId, Vector3 position)
         {
