@@ -34,7 +34,7 @@ namespace Tests
             return Lua.LuaDoString<string[]>("return casts").ToList();
         }
 
-        private static void Until(Func<bool> condition, int ms = 4000)
+        internal static void Until(Func<bool> condition, int ms = 4000)
         {
             var sw = Stopwatch.StartNew();
             while (!condition() && sw.ElapsedMilliseconds < ms)
@@ -290,10 +290,10 @@ namespace Tests
         public void WarlockRestsItsPetMakesAStoneThenDotsAndFillsAsItsSettingsSay()
         {
             const string world = @"return { realm = 'Testrealm',
-    player = { guid = 16, name = 'Locktest', class = 'WARLOCK', level = 30, health = 1000, mana = 500, maxMana = 1000, target = 256, pet = 48,
+    player = { guid = 16, name = 'Locktest', class = 'WARLOCK', level = 30, health = 1000, mana = 10, maxMana = 1000, target = 256, pet = 48,
         spells = { { id = 686, name = 'Shadow Bolt', cost = 20, range = 30, damage = 5 },
         { id = 172, name = 'Corruption', cost = 20, range = 30, aura = { debuff = true, duration = 60 } },
-        { id = 980, name = 'Curse of Agony', cost = 20, range = 30, aura = { debuff = true, duration = 60 } },
+        { id = 980, name = 'Curse of Agony', cost = 2000, range = 30, aura = { debuff = true, duration = 60 } },
         { id = 348, name = 'Immolate', cost = 20, range = 30, aura = { debuff = true, duration = 60 } },
         { id = 1454, name = 'Life Tap', power = 'HEALTH', cost = 20, self = true, mana = 150, gcd = false },
         { id = 755, name = 'Health Funnel', cost = 30, range = 20, heal = 200 },
@@ -309,7 +309,7 @@ namespace Tests
             Func<List<string>> fight = () => Casts().Where(c => !new[] { "Life Tap", "Create Healthstone (Minor)", "Health Funnel" }.Contains(c)).ToList();
             Run("iWarlockPro.dll", world, instance =>
             {
-                // The Voidwalker can't pay for Consume Shadows: it gets Health Funnel.
+                // Life Tap is paid with health, below its cost in mana; the Voidwalker can't pay for Consume Shadows: it gets Health Funnel.
                 Until(() => ObjectManager.Pet.HealthPercent == 80 && ItemsManager.GetItemCountByNameLUA("Minor Healthstone") == 1, 8000);
                 Assert.Equal(0, ItemsManager.GetItemCountByNameLUA("Soul Shard"));
                 Assert.True(ObjectManager.Me.ManaPercentage >= 75 && Casts().Contains("Life Tap") && Casts().Contains("Health Funnel"));
@@ -320,8 +320,9 @@ namespace Tests
                 // The other boar of that name is feared, not the target.
                 Assert.Equal("Fear", casts[0]);
                 Assert.True(Add().HaveDebuff("Fear") && !ObjectManager.Target.HaveDebuff("Fear") && casts.Count(c => c == "Fear") == 1);
-                Assert.True(casts.IndexOf("Corruption") < casts.IndexOf("Curse of Agony") && casts.IndexOf("Curse of Agony") < casts.IndexOf("Immolate") &&
-                            casts.IndexOf("Immolate") < casts.IndexOf("Shoot") && !casts.Contains("Shadow Bolt"));
+                // Curse of Agony costs more than the warlock has: it is passed over.
+                Assert.True(casts.IndexOf("Corruption") < casts.IndexOf("Immolate") && casts.IndexOf("Immolate") < casts.IndexOf("Shoot") &&
+                            !casts.Contains("Curse of Agony") && !casts.Contains("Shadow Bolt"));
             }, () => File.Delete(Settings.AdviserFilePathAndName("iWarlockPro-Mage", "Locktest.Testrealm")));
 
             // Pull with Immolate (the add is feared first), Shadow Bolt once the DoTs are up.
@@ -331,7 +332,7 @@ namespace Tests
                 Until(() => Casts().Contains("Shadow Bolt"), 15000);
                 List<string> casts = fight().Where(c => c != "Fear").ToList();
                 Assert.Equal("Immolate", casts[0]);
-                Assert.True(casts.IndexOf("Curse of Agony") < casts.IndexOf("Shadow Bolt") && !casts.Contains("Shoot"));
+                Assert.True(casts.IndexOf("Corruption") < casts.IndexOf("Shadow Bolt") && !casts.Contains("Shoot"));
             }, Saved("iWarlockProSettings", "ImmoPull=True;AlwaysShadowbolt=True"));
         }
 
@@ -368,7 +369,9 @@ namespace Tests
             Run("iMagePro.dll", MageWorld.Replace("MANA", "400").Replace("ADD", "target = 16, inCombat = true,"), instance =>
             {
                 Fight.InFight = true;
-                Until(() => Casts().Contains("Shoot") && Casts().Contains("Cone of Cold"), 8000);
+                // Rooted, without Blink: no run.
+                Until(() => Casts().Contains("Shoot") && Casts().Contains("Cone of Cold") || MovementManager.InMovement, 8000);
+                Assert.False(MovementManager.InMovement);
                 Assert.True(Add().HaveDebuff("Polymorph") && !ObjectManager.Target.HaveDebuff("Polymorph") && ObjectManager.Me.HaveBuff("Mana Shield"));
                 Assert.True(ObjectManager.Me.Rooted && !new[] { "Blink", "Fire Blast", "Frostbolt" }.Any(Casts().Contains));
             }, Saved("iMageProSettings", "UseCoC=True;UsePoly=True;UseWand=True;UseManaShield=True;UseBlink=False;UseFireBlast=False"));

@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Threading;
 using Launcher;
 using robotManager.Helpful;
@@ -11,10 +13,13 @@ namespace Tests
 {
     public class LauncherTests
     {
-        // Runs the bot with the settings until the boar that attacks the character dies.
-        private static void FightTheBoar(string player, float boarX, wManagerSetting setting)
+        private const string Kiter = "name = 'Kiter', class = 'MAGE', spells = { { id = 122, name = 'Frost Nova', self = true, radius = 10, cooldown = 25, " +
+                                     "aura = { debuff = true, duration = 3, root = true } }, { id = 116, name = 'Frostbolt', range = 30, cast = 1.5, damage = 40 } }";
+
+        // Runs the bot with the settings until the boar that attacks the character dies; during runs once the bot is started.
+        private static void FightTheBoar(string player, float boarX, wManagerSetting setting, Action during = null)
         {
-            GameCoreTests.StartWorld(@"return { map = { id = 1, name = 'Kalimdor' },
+            GameCoreTests.StartWorld(@"Game_OnLoad(function(w) _W = w end) return { map = { id = 1, name = 'Kalimdor' },
     player = { guid = 16, level = 10, health = 500, maxHealth = 500, mana = 1000, x = 0, y = 0, z = 0, " + player + @" },
     units = { { guid = 256, entry = 3098, name = 'Mottled Boar', level = 8, health = 120, maxHealth = 120, reaction = 'Hostile',
         x = " + boarX + @", y = 0, z = 0, target = 16, inCombat = true, damage = 1 } } }");
@@ -23,6 +28,7 @@ namespace Tests
             Bot.Start();
             try
             {
+                during?.Invoke();
                 Timer timeOut = new Timer(20000);
                 while (!timeOut.IsReady && !ObjectManager.GetWoWUnitByName("Mottled Boar")[0].IsDead)
                     Thread.Sleep(100);
@@ -54,12 +60,31 @@ namespace Tests
         [Fact]
         public void AFightClassRunGoesItsDistanceUnderTheFightLoop()
         {
-            // Frost Nova roots the boar, then the frost mage runs KiteDistance (12) yards from it: the fight loop stops only
-            // its own approach.
-            FightTheBoar("name = 'Kiter', class = 'MAGE', spells = { { id = 122, name = 'Frost Nova', self = true, radius = 10, cooldown = 25, " +
-                         "aura = { debuff = true, duration = 3, root = true } }, { id = 116, name = 'Frostbolt', range = 30, cast = 1.5, damage = 40 } }", 5,
-                new wManagerSetting { CustomClass = "FrostMage.dll" });
-            Assert.True(ObjectManager.Me.Position.X < -11);
+            // Frost Nova roots the boar, then the frost mage runs KiteDistance (40) yards from it, beyond her range: the fight
+            // loop stops only its own approach, and its approach waits for the run.
+            string file = Settings.AdviserFilePathAndName("FrostMageSettings", "Kiter.");
+            File.WriteAllText(file, "<FrostMageSetting><KiteDistance>40</KiteDistance></FrostMageSetting>");
+            try
+            {
+                FightTheBoar(Kiter, 5, new wManagerSetting { CustomClass = "FrostMage.dll" },
+                    () => FightClassTests.Until(() => ObjectManager.Me.Position.X < -35, 15000));
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void AFightClassRunEndsWithItsFight()
+        {
+            // The boar dies as the frost mage starts her run of 12 yards: she stops there.
+            FightTheBoar(Kiter, 5, new wManagerSetting { CustomClass = "FrostMage.dll" }, () =>
+            {
+                FightClassTests.Until(() => ObjectManager.Me.Position.X < -2, 10000);
+                Lua.LuaDoString("local u = _W.units[1] u.health, u.target, u.auras = 0, 0, {}");
+            });
+            Assert.True(ObjectManager.Me.Position.X > -8);
         }
     }
 }

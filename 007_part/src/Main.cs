@@ -75,15 +75,13 @@ public class Main : ICustomClass
             return;
         if (s.ImmoPull && Functions.DeBuffsCount("target") == 0 && Cast("Immolate"))
             return;
+        // A missing DoT or a filler that can't be paid for is passed over, to the next one.
         string[] dots = { "Corruption", "Curse of Agony", s.UseImmo ? "Immolate" : null, s.UseSL ? "Siphon Life" : null };
-        string missing = target.HealthPercent < s.DotHP ? null : dots.FirstOrDefault(d => d != null && Functions.KnownSpell(d) && !Functions.CheckBuff(d));
-        if (missing != null)
-            Cast(missing);
-        else if (s.AlwaysShadowbolt)
-            Cast("Shadow Bolt");
-        else if (s.DrainLifeFiller)
-            Cast("Drain Life");
-        else if (s.UseWand && Functions.KnownSpell("Shoot") && Functions.IsRepeatAction("Shoot") == 0)
+        if (target.HealthPercent >= s.DotHP && dots.Any(d => d != null && Functions.KnownSpell(d) && !Functions.CheckBuff(d) && Cast(d)))
+            return;
+        if ((s.AlwaysShadowbolt && Cast("Shadow Bolt")) || (s.DrainLifeFiller && Cast("Drain Life")))
+            return;
+        if (s.UseWand && Functions.KnownSpell("Shoot") && Functions.IsRepeatAction("Shoot") == 0)
             Cast("Shoot");
     }
 

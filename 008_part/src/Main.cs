@@ -77,8 +77,11 @@ public class Main : ICustomClass
         {
             if (me.IsCast)
                 Functions.StopCasting();
-            Hook.SetFacing((float)System.Math.Atan2(me.Position.Y - target.Position.Y, me.Position.X - target.Position.X));
-            Cast("Blink", me);
+            lock (MovementManager.FacingLock)
+            {
+                Hook.SetFacing((float)System.Math.Atan2(me.Position.Y - target.Position.Y, me.Position.X - target.Position.X));
+                Cast("Blink", me);
+            }
             return;
         }
         if (me.IsCast)
@@ -99,8 +102,9 @@ public class Main : ICustomClass
             Cast("Fire Blast", target);
         if (settings.UseCoC && target.GetDistance <= Close)
             Cast("Cone of Cold", me);
-        if (settings.KiteEnemies && target.GetDistance < Close && (target.HaveDebuff("Frostbolt") || target.HaveDebuff("Cone of Cold")))
-            RunAway(target, 2 * Close);
+        if (settings.KiteEnemies && target.GetDistance < Close && (target.HaveDebuff("Frostbolt") || target.HaveDebuff("Cone of Cold")) &&
+            RunAway(target, 2 * Close))
+            return;
         // The wand saves the mana: on a low mage or a nearly dead target it is the attack.
         if (settings.UseWand && Functions.KnownSpell("Shoot") && (me.ManaPercentage < 30 || target.HealthPercent < 20))
         {
@@ -122,14 +126,17 @@ public class Main : ICustomClass
         return true;
     }
 
-    /// <summary>Runs straight away from the unit until it is that far (or the run is stopped).</summary>
-    private static void RunAway(WoWUnit unit, float distance)
+    /// <summary>Runs straight away from the unit until it is that far (or the run is stopped, or its fight ends); a rooted or stunned mage can't.</summary>
+    private static bool RunAway(WoWUnit unit, float distance)
     {
+        if (ObjectManager.Me.Rooted || ObjectManager.Me.IsStunned)
+            return false;
         Vector3 me = ObjectManager.Me.Position, from = unit.Position;
         float k = distance / me.DistanceTo2D(from);
         Logging.WriteFight("Kite away from " + unit.Name);
         MovementManager.Go(new List<Vector3> { new Vector3(from.X + (me.X - from.X) * k, from.Y + (me.Y - from.Y) * k, me.Z) });
         while (MovementManager.InMovement)
             Thread.Sleep(50);
+        return true;
     }
 }

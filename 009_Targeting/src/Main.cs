@@ -98,11 +98,14 @@ public class Main : ICustomClass
         {
             if (settings.Blink && new Spell("Blink").KnownSpell)
             {
-                Hook.SetFacing((float)System.Math.Atan2(me.Position.Y - target.Position.Y, me.Position.X - target.Position.X));
-                Cast("Blink", me);
+                lock (MovementManager.FacingLock)
+                {
+                    Hook.SetFacing((float)System.Math.Atan2(me.Position.Y - target.Position.Y, me.Position.X - target.Position.X));
+                    Cast("Blink", me);
+                }
             }
-            else
-                RunAway(target, target.GetDistance + settings.KiteDistance);
+            else if (RunAway(target, target.GetDistance + settings.KiteDistance))
+                return;
         }
         else if (target.GetDistance <= Close && Cast("Frost Nova", me))
             return;
@@ -136,9 +139,14 @@ public class Main : ICustomClass
                                      WandSlot + ") ClearCursor() return IsAutoRepeatAction(" + WandSlot + ") end end");
     }
 
-    /// <summary>Runs straight away from the unit until it is that far (or the run is stopped); the frame runs meanwhile.</summary>
-    private static void RunAway(WoWUnit unit, float distance)
+    /// <summary>
+    /// Runs straight away from the unit until it is that far (or the run is stopped, or its fight ends); the frame runs
+    /// meanwhile. A rooted or stunned mage can't.
+    /// </summary>
+    private static bool RunAway(WoWUnit unit, float distance)
     {
+        if (ObjectManager.Me.Rooted || ObjectManager.Me.IsStunned)
+            return false;
         Vector3 me = ObjectManager.Me.Position, from = unit.Position;
         float k = distance / me.DistanceTo2D(from);
         Logging.WriteFight("Kite away from " + unit.Name);
@@ -147,5 +155,6 @@ public class Main : ICustomClass
         MovementManager.Go(new List<Vector3> { new Vector3(from.X + (me.X - from.X) * k, from.Y + (me.Y - from.Y) * k, me.Z) });
         while (MovementManager.InMovement)
             Thread.Sleep(50);
+        return true;
     }
 }

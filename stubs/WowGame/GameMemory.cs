@@ -30,6 +30,8 @@ namespace WowGame
         static readonly string[] Classes = { "", "WARRIOR", "PALADIN", "HUNTER", "ROGUE", "PRIEST", "", "SHAMAN", "MAGE", "WARLOCK", "", "DRUID" };
         static readonly string[] Races = { "", "Human", "Orc", "Dwarf", "NightElf", "Scourge", "Tauren", "Gnome", "Troll" };
         static readonly string[] Powers = { "mana", "rage", "focus", "energy", "happiness" };
+        /// <summary>A spell record's power for a cost paid with health (-2).</summary>
+        const uint HealthPower = 0xFFFFFFFE;
         readonly Dictionary<ulong, int> _slots = new Dictionary<ulong, int>();
         byte[] _client = new byte[0x40], _events = new byte[8], _objects = new byte[0], _data = new byte[0];
         bool _dirty = true;
@@ -218,7 +220,7 @@ namespace WowGame
                 d.U32(r + 4, d.Str(S(s, "name")));
                 d.U32(r + 8, (uint)N(s, "rank"));
                 d.U32(r + 12, (uint)N(s, "cost"));
-                d.U32(r + 16, Index(Powers, S(s, "power") ?? "mana"));
+                d.U32(r + 16, string.Equals(S(s, "power"), "health", StringComparison.OrdinalIgnoreCase) ? HealthPower : Index(Powers, S(s, "power") ?? "mana"));
                 d.F32(r + 20, (float)N(s, "range"));
                 d.U32(r + 24, (uint)(N(s, "cast") * 1000));
                 d.U32(r + 28, (uint)(N(s, "cooldown") * 1000));

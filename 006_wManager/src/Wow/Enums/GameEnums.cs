@@ -13,9 +13,10 @@ namespace wManager.Wow.Enums
         Exalted = 7
     }
 
-    /// <summary>Power slots of a unit; AstralPower has no slot in this client.</summary>
+    /// <summary>Power slots of a unit; AstralPower has no slot in this client. A spell that costs Health is paid with health.</summary>
     public enum PowerType
     {
+        Health = -2,
         Mana = 0,
         Rage = 1,
         Focus = 2,

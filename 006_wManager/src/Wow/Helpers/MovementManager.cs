@@ -8,7 +8,8 @@ using Timer = robotManager.Helpful.Timer;
 namespace wManager.Wow.Helpers
 {
     /// <summary>
-    /// Walks the character along a path by click-to-move, one point after the other, on a thread of its own.
+    /// Walks the character along a path by click-to-move, one point after the other, on a thread of its own. A path started in
+    /// a fight ends with the fight.
     /// </summary>
     public static class MovementManager
     {
@@ -17,6 +18,9 @@ namespace wManager.Wow.Helpers
         private static Thread _thread;
         private static Thread _owner;
         private static volatile bool _stop;
+
+        /// <summary>Held while the facing is set for the action that follows it (Blink away): the fight loop's Face waits.</summary>
+        public static readonly object FacingLock = new object();
 
         public static bool InMovement
         {
@@ -33,12 +37,13 @@ namespace wManager.Wow.Helpers
                 List<Vector3> points = new List<Vector3>(path);
                 _stop = false;
                 _owner = Thread.CurrentThread;
-                _thread = new Thread(() => Follow(points)) { IsBackground = true, Name = "MovementManager" };
+                bool inFight = Fight.InFight;
+                _thread = new Thread(() => Follow(points, inFight)) { IsBackground = true, Name = "MovementManager" };
                 _thread.Start();
             }
         }
 
-        private static void Follow(List<Vector3> points)
+        private static void Follow(List<Vector3> points, bool inFight)
         {
             try
             {
@@ -49,7 +54,7 @@ namespace wManager.Wow.Helpers
                     Hook.ClickToMove(point);
                     while (!_stop && ObjectManager.ObjectManager.Me.Position.DistanceTo(point) > PointReached)
                     {
-                        if (!Conditions.InGameAndConnected || ObjectManager.ObjectManager.Me.IsDead)
+                        if (!Conditions.InGameAndConnected || ObjectManager.ObjectManager.Me.IsDead || FightEnded(inFight))
                             return;
                         Thread.Sleep(50);
                         if (stuck.IsReady)
@@ -68,7 +73,7 @@ namespace wManager.Wow.Helpers
                         return;
                 }
                 // The last point is walked to its end: the path is followed until the character stands.
-                while (!_stop && ObjectManager.ObjectManager.Me.GetMove)
+                while (!_stop && ObjectManager.ObjectManager.Me.GetMove && !FightEnded(inFight))
                     Thread.Sleep(50);
             }
             catch (Exception e)
@@ -77,14 +82,25 @@ namespace wManager.Wow.Helpers
             }
         }
 
+        /// <summary>The fight that the path was started in is over (its target dead, the bot stopped): the character halts.</summary>
+        private static bool FightEnded(bool inFight)
+        {
+            if (!inFight || Fight.InFight)
+                return false;
+            Hook.StopMove();
+            return true;
+        }
+
         /// <summary>
-        /// Goes straight towards the unit; a following call goes on from where the character is.
+        /// Goes straight towards the unit; a following call goes on from where the character is. A path that another thread
+        /// follows goes on first.
         /// </summary>
         public static void MoveTo(WoWUnit unit)
         {
             try
             {
-                Hook.ClickToMove(unit.Position);
+                if (!FollowedElsewhere)
+                    Hook.ClickToMove(unit.Position);
             }
             catch (Exception e)
             {
@@ -99,7 +115,8 @@ namespace wManager.Wow.Helpers
                 Vector3 me = ObjectManager.ObjectManager.Me.Position;
                 Vector3 to = unit.Position;
                 double facing = System.Math.Atan2(to.Y - me.Y, to.X - me.X);
-                Hook.SetFacing((float)(facing < 0 ? facing + 2 * System.Math.PI : facing));
+                lock (FacingLock)
+                    Hook.SetFacing((float)(facing < 0 ? facing + 2 * System.Math.PI : facing));
             }
             catch (Exception e)
             {

@@ -55,9 +55,11 @@ namespace wManager.Wow.ObjectManager
             }
         }
 
-        /// <summary>The unit's power of that type; 0 for a type this client has no slot for.</summary>
+        /// <summary>The unit's power of that type (its health for Health); 0 for a type this client has no slot for.</summary>
         public int GetPowerByPowerType(PowerType powerType)
         {
+            if (powerType == PowerType.Health)
+                return Health;
             return (int)powerType < 5 ? (int)Descriptor(Offsets.Descriptor.Power + 4 * (uint)powerType) : 0;
         }
 
