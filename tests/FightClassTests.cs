@@ -85,7 +85,8 @@ namespace Tests
         {
             const string world = @"return { realm = 'Testrealm',
     player = { guid = 16, name = 'Boomkin', class = 'DRUID', level = 60, health = 1000, maxHealth = 2000, mana = 5000, astral = 70,
-        target = 256, spells = {
+        target = 256, party = { 32 }, spells = {
+        { id = 102560, name = 'Incarnation: Chosen of Elune', self = true, gcd = false, aura = true },
         { id = 24858, name = 'Moonkin Form', self = true, aura = true, gcd = false },
         { id = 8921, name = 'Moonfire', range = 40, damage = 1, gcd = false, aura = { debuff = true, duration = 60 } },
         { id = 93402, name = 'Sunfire', range = 40, gcd = false, aura = { debuff = true, duration = 60 } },
@@ -101,7 +102,8 @@ namespace Tests
         { guid = 257, name = 'Add', health = 40, reaction = 'Hostile', x = 20, target = 16 },
         { guid = 258, name = 'Add', health = 40, reaction = 'Hostile', x = 20, y = 5, target = 16 },
         { guid = 259, name = 'Add', health = 40, reaction = 'Hostile', x = 20, y = -5, target = 16 },
-        { guid = 260, name = 'Add', health = 40, reaction = 'Hostile', x = 24, target = 16 } } }";
+        { guid = 260, name = 'Add', health = 40, reaction = 'Hostile', x = 24, target = 16 },
+        { guid = 32, name = 'Healer', player = true, reaction = 'Friendly', x = -3 } } }";
             Run("Boomkin.dll", world, instance =>
             {
                 Until(() => ObjectManager.Me.HaveBuff("Moonkin Form"));
@@ -118,6 +120,8 @@ namespace Tests
                 Assert.Equal(70, ObjectManager.Me.AstralPower);
                 Assert.True(casts.Contains("Half Moon") && casts.Contains("New Moon") && !casts.Contains("Full Moon") && casts.Contains("Solar Wrath"));
                 Assert.True(casts.IndexOf("Moonfire") < casts.IndexOf("Renewal") && casts.IndexOf("Barkskin") < casts.IndexOf("Renewal"));
+                // In a group a boss has ten times the character's health: the boar is none.
+                Assert.DoesNotContain("Incarnation: Chosen of Elune", casts);
 
                 // The system hot key can't be pressed here (no user32): the handler is reached through the hook's event.
                 object main = instance();

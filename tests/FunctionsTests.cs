@@ -50,7 +50,8 @@ namespace Tests
         [InlineData("iMagePro.dll", 1.5f)]
         public void MainScansTheSpellBookAndFunctionsReadTheGame(string dll, float globalCooldown)
         {
-            GameCoreTests.StartWorld(World);
+            // The world's trainer puts a spell learned later at the front of the book.
+            GameCoreTests.StartWorld("local w = " + World.Substring(World.IndexOf('{')) + " function LearnFirst(s) table.insert(w.player.spells, 1, s) end return w");
             wManagerSetting.CurrentSetting = new wManagerSetting { CustomClass = dll };
             Assert.True(CustomClass.LoadCustomClass());
             var watch = Stopwatch.StartNew();
@@ -69,6 +70,8 @@ namespace Tests
 
             WowMemory.LockFrame();
             Assert.Equal(0f, Convert.ToSingle(Call(dll, "GetGlobalCooldown")));
+            // A spell learned after the scan moves the book's slots: the spell is found at its new one, its cooldown read.
+            Lua.LuaDoString("LearnFirst({ id = 1462, name = 'Beast Lore' })");
             Lua.LuaDoString("CastSpellByName('Aimed Shot')");
             Assert.Equal(globalCooldown, Convert.ToSingle(Call(dll, "GetGlobalCooldown")));
             Assert.False((bool)Call(dll, "IsSpellUsable", "Arcane Shot"));
@@ -109,8 +112,9 @@ namespace Tests
             Assert.False(WowMemory.FrameIsLocked);
             WowMemory.LockFrame();
             Assert.False((bool)Call("iWarlockPro.dll", "CheckBuff", "Frost Armor"));
-            // It also ends a lock its caller holds.
-            Assert.False(WowMemory.FrameIsLocked);
+            // A lock its caller holds stays held.
+            Assert.True(WowMemory.FrameIsLocked);
+            WowMemory.UnlockFrame();
 
             // A spell the book lacks is no repeat action, and a book of fewer than five spells gives its global cooldown.
             Assert.Equal(0, Call("iWarlockPro.dll", "IsRepeatAction", "Shoot"));

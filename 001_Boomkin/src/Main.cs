@@ -210,8 +210,8 @@ public class Main : ICustomClass
         {
             if (!Party.IsInGroup() && !Party.IsInGroupHome() && !Party.IsInGroupInstance() && myTarget.MaxHealth >= ObjectManager.Me.MaxHealth*2)
                 return true;
-            if (Party.IsInGroup() || Party.IsInGroupHome() ||
-                (Party.IsInGroupInstance() && myTarget.MaxHealth >= ObjectManager.Me.MaxHealth*10))
+            if ((Party.IsInGroup() || Party.IsInGroupHome() ||
+                Party.IsInGroupInstance()) && myTarget.MaxHealth >= ObjectManager.Me.MaxHealth*10)
                 return true;
             return false;
         }

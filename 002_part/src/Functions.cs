@@ -87,8 +87,8 @@ public static class Functions
             int id = 0;
             if (SpellBk.TryGetValue(SpellName, out id))
             {
-                // Reads the cooldown at the cached slot rather than searching the spellbook again.
-                int cd = Lua.LuaDoString<int>("cd=\"\" local i,a,sn sn=\"" + SpellName + "\" i=0 while a~=sn do i=i+1 a=GetSpellName(" + id + ",\"spell\")end cd = GetSpellCooldown(" + id + ",\"spell\") + 1", "cd");
+                // Searches the spellbook by name, so a spell whose slot moved since the scan is still found.
+                int cd = Lua.LuaDoString<int>("cd=\"\" local i,a,sn sn=\"" + SpellName + "\" i=0 while a~=sn do i=i+1 a=GetSpellName(i,\"spell\")end cd = GetSpellCooldown(i,\"spell\") + 1", "cd");
 
                 if (cd <= 2)
                 {

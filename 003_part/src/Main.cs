@@ -82,7 +82,7 @@ public class Main : ICustomClass
         new RotationStep(new RotationSpell("War Stomp"), 1.0f, (s, t) => t.HealthPercent <= 35 && t.ManaPercentage > 35 && !t.HaveBuff("Regrowth") && !t.HaveBuff("Barkskin"), CombatUtil.FindMe),
         new RotationStep(new RotationSpell("Regrowth"), 1.1f, (s, t) => t.HealthPercent <= 35 && t.ManaPercentage > 35 && !t.HaveBuff("Regrowth"), CombatUtil.FindMe),
         new RotationStep(new RotationSpell("Rejuvenation"), 1.2f, (s, t) => t.HealthPercent <= 65 && t.ManaPercentage > 35 && t.HaveBuff("Regrowth") && !t.HaveBuff("Rejuvenation") && !t.HaveBuff("Cat Form"), CombatUtil.FindMe),
-        new RotationStep(new RotationSpell("Ravage"), 1.9f, (s, t) => ObjectManager.Me.HaveBuff("Prowl") && Math.Abs(ObjectManager.Me.Rotation - ObjectManager.Target.Rotation) < 0.35f, CombatUtil.BotTarget),
+        new RotationStep(new RotationSpell("Ravage"), 1.9f, (s, t) => ObjectManager.Me.HaveBuff("Prowl") && Math.Abs(Math.IEEERemainder(ObjectManager.Me.Rotation - ObjectManager.Target.Rotation, 2 * Math.PI)) < 0.35f, CombatUtil.BotTarget),
         new RotationStep(Pounce, 2, (s, t) => ObjectManager.Me.HaveBuff("Prowl"), CombatUtil.BotTarget),
         new RotationStep(new RotationSpell("Rake"), 2.01f, (s, t) => ObjectManager.Me.ComboPoint <= 4 && !t.HaveDebuff("Rake") && t.HealthPercent >= 25, CombatUtil.BotTarget),
         new RotationStep(new RotationSpell("Rip"), 2.02f, (s, t) => ObjectManager.Me.ComboPoint >= 3 && !Bite.IsKnown() && t.HealthPercent >= 25, CombatUtil.BotTarget),
@@ -118,6 +118,7 @@ public class Main : ICustomClass
 
         //Get new spells on level up etc
         EventsLua.AttachEventLua(LuaEventsId.PLAYER_TALENT_UPDATE, m => FindHighestRanks());
+        EventsLua.AttachEventLua(LuaEventsId.LEARNED_SPELL_IN_TAB, m => FindHighestRanks());
 
         // Rotation() loops until _isLaunched is false, so Initialize does not return until Dispose
         // clears the flag.
@@ -189,6 +190,9 @@ public class Main : ICustomClass
             }
             catch (Exception e)
             {
+                // A pass that fails after locking the frame unlocks it too.
+                if (Hook.AllowFrameLock && Memory.WowMemory.FrameIsLocked)
+                    Memory.WowMemory.UnlockFrame(true);
                 Logging.WriteError("FeralDruid ERROR:" + e, true);
             }
             // Without FrameLock the loop sleeps for the remaining global cooldown, so 0.8 gives

@@ -188,7 +188,10 @@ public class Main : ICustomClass
             }
             catch (Exception e)
             {
-                // Any exception is logged and the loop carries on to the sleep and the next pass.
+                // Any exception is logged, the frame a failed pass locked is unlocked, and the loop
+                // carries on to the sleep and the next pass.
+                if (Hook.AllowFrameLock && WowMemory.FrameIsLocked)
+                    WowMemory.UnlockFrame(true);
                 Logging.WriteError("Shadowpriest ERROR:" + e, true);
             }
 

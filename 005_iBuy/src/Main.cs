@@ -184,6 +184,7 @@ public class Main : IPlugin
         {
             // From here on, Start returns at once for every state.
             isRunning = false;
+            FiniteStateMachineEvents.OnRunState -= Start;
         }
         catch (Exception ex)
         {

@@ -78,7 +78,7 @@ public static class Functions
             int SpN;
             if(SpellBk.TryGetValue(SpellName, out SpN))
             {
-                int cd = Lua.LuaDoString<int>("cd=\"\" local i,a,sn sn=\"" + SpellName + "\" i=0 while a~=sn do i=i+1 a=GetSpellName(" + SpN + ",\"spell\")end cd = GetSpellCooldown(" + SpN + ",\"spell\") + 1", "cd");
+                int cd = Lua.LuaDoString<int>("cd=\"\" local i,a,sn sn=\"" + SpellName + "\" i=0 while a~=sn do i=i+1 a=GetSpellName(i,\"spell\")end cd = GetSpellCooldown(i,\"spell\") + 1", "cd");
                 if (cd <= 2)
                 {
                     return true;
@@ -142,16 +142,17 @@ public static class Functions
     public static bool CheckBuff(string SpellName)
     {
         // The frame is locked only when locking is allowed and it is not already locked. Both
-        // return paths unlock it, so the lock is not left held.
-        if (Hook.AllowFrameLock && !WowMemory.FrameIsLocked)
+        // return paths unlock what this took, so a caller's lock stays held.
+        bool locked = Hook.AllowFrameLock && !WowMemory.FrameIsLocked;
+        if (locked)
             WowMemory.LockFrame();
         if (ObjectManager.Target.HaveBuff(SpellName))
         {
-            if (Hook.AllowFrameLock && WowMemory.FrameIsLocked)
+            if (locked)
                 WowMemory.UnlockFrame(true);
             return true;
         }
-        if (Hook.AllowFrameLock && WowMemory.FrameIsLocked)
+        if (locked)
             WowMemory.UnlockFrame(true);
         return false;
     }

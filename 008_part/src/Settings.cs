@@ -206,7 +206,7 @@ public static class Functions
             int i;
             if (SpellBk.TryGetValue(SpellName, out i))
             {
-                int cd = Lua.LuaDoString<int>(@"cd="""" local i,a,sn sn=""" + SpellName + @""" i=0 while a~=sn do i=i+1 a=GetSpellName(" + i + @",""spell"")end cd = GetSpellCooldown(" + i + @",""spell"") + 1", "cd");
+                int cd = Lua.LuaDoString<int>(@"cd="""" local i,a,sn sn=""" + SpellName + @""" i=0 while a~=sn do i=i+1 a=GetSpellName(i,""spell"")end cd = GetSpellCooldown(i,""spell"") + 1", "cd");
                 if (cd <= 2) //So it doesn't try to re-cast before the global cooldown information is updated.
                 {
                     return true;
