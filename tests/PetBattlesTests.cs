@@ -11,18 +11,20 @@ namespace Tests
     {
         private const string Rat = "{ species = 70, name = 'Rat', type = 'Critter', level = 3, health = 100, maxHealth = 300, quality = 2, power = 8, speed = 9, abilities = { 11 } }";
 
-        private static void Start(string battle)
+        private static void Start(string battle, string pets = "")
         {
             GameCoreTests.StartWorld(@"return { latency = 0,
     player = { guid = 16, name = 'Tamer', class = 'HUNTER', level = 20, spells = { { id = 125439, name = 'Revive Battle Pets', cooldown = 480 },
         { id = 119467, name = 'Battle!' } } },
-    pets = { loadout = { 'BattlePet-a', 'BattlePet-b', 'BattlePet-c' },
+    pets = { " + pets + @" loadout = { 'BattlePet-a', 'BattlePet-b', 'BattlePet-c' },
         abilities = { { name = 'Burn', type = 'Elemental', damage = 30 }, { name = 'Arcane Blast', type = 'Magic', damage = 30 },
                       { name = 'Bite', type = 'Beast', damage = 30, cooldown = 2 }, [11] = { name = 'Scratch', type = 'Critter', damage = 10 } },
         journal = { { id = 'BattlePet-a', species = 1, name = 'Squire', type = 'Humanoid', level = 5, health = 200, abilities = { 1, 2, 3 } },
                     { id = 'BattlePet-b', species = 2, name = 'Cub', type = 'Beast', level = 3, health = 150, maxHealth = 180, abilities = { 1, 2, 3 } },
                     { id = 'BattlePet-c', species = 3, name = 'Ghoul', type = 'Undead', level = 4, health = 160, abilities = { 1, 2, 3 } },
-                    { id = 'BattlePet-d', species = 4, name = 'Bolt', type = 'Mechanical', health = 0, maxHealth = 120 } } },
+                    { id = 'BattlePet-d', species = 4, name = 'Bolt', type = 'Mechanical', health = 0, maxHealth = 120 },
+                    { id = 'BattlePet-e', species = 5, name = 'Moth', type = 'Flying', health = 0, maxHealth = 90 },
+                    { id = 'BattlePet-f', species = 6, name = 'Toad', type = 'Aquatic', health = 0, maxHealth = 110 } } },
     " + (battle == null ? "" : "petBattle = { " + battle + " },") + " }");
         }
 
@@ -105,6 +107,41 @@ namespace Tests
             Assert.True(ReviveBattlePetsIsUsable && ReviveBattlePets());
             Assert.Equal(new List<int> { 1, 2, 3 }, PetJournalGetExistPetActiveId());
             Assert.False(ReviveBattlePetsIsUsable || ReviveBattlePets());
+        }
+
+        [Fact]
+        public void DeadTeamPetsAskForResurrection()
+        {
+            Start(null);
+            PetJournalSetPetLoadOutInfo(2, "BattlePet-d");
+            Assert.Equal(2, NumberPetAlive());
+            Assert.False(AllPetDead() || ConditionResurrectBattlePets);
+            ReviveOne = true;
+            try
+            {
+                Assert.True(ConditionResurrectBattlePets);
+            }
+            finally
+            {
+                ReviveOne = false;
+            }
+            PetJournalSetPetLoadOutInfo(1, "BattlePet-e");
+            PetJournalSetPetLoadOutInfo(3, "BattlePet-f");
+            Assert.True(HasPetTeam(true) && CanBattlePet);
+            Assert.True(AllPetDead() && ConditionResurrectBattlePets);
+            Assert.True(ReviveBattlePets());
+            Assert.Equal(3, NumberPetAlive());
+            Assert.False(ConditionResurrectBattlePets);
+        }
+
+        [Fact]
+        public void QueuedMatchIsAccepted()
+        {
+            Start(null, "teamsLocked = false, queued = true,");
+            Lua.LuaDoString("accepts = 0 local accept = C_PetBattles.AcceptQueuedPVPMatch " +
+                            "function C_PetBattles.AcceptQueuedPVPMatch() accepts = accepts + 1 accept() end");
+            PvpQueueAndAccept();
+            Assert.Equal(1, Lua.LuaDoString<int>("return accepts"));
         }
 
         [Fact]

@@ -1,9 +1,9 @@
--- Stand-in for the game client: its battle pet API (C_PetJournal.*, C_PetBattles.*, AreTeamsLocked, MultiBar) over two
+-- Stand-in for the game client: its battle pet API (C_PetJournal.*, C_PetBattles.*, AreTeamsLocked) over two
 -- sections of the world file:
 --   pets = { journal = { { id (pet GUID text), species, name, customName, level, xp, maxXp, favorite, icon,
 --              type ("Humanoid" ... "Mechanical" or 1..10), quality (1..6), health, maxHealth, power, speed,
 --              abilities = { ability ids in slot order } } },
---            loadout = { pet ids of slots 1..3 }, teamsLocked,
+--            loadout = { pet ids of slots 1..3 }, teamsLocked, queued (a match is queued),
 --            abilities = { [id] = { name, type, damage, cooldown (rounds), turns, icon, description } } },
 --   petBattle = { wild (the trap may be used), opponentDelay (s the opponent takes to choose, default 0),
 --                 active = { ally slot, enemy index } (default: first living pet), enemies = { pets as in the journal } }
@@ -14,7 +14,7 @@
 -- (petBattle = nil) when one side has no living pet. The trap works in a wild battle, once, on an enemy pet at or below 35%
 -- health, and catches it into the journal. Casting "Revive Battle Pets" (a spell of the player) outside a battle heals every
 -- journal pet. GetAbilityInfo answers with its eight values joined by '#'. StartPVPMatchmaking sets pets.queued,
--- MultiBar.startLeaderBoard sets pets.leaderBoard.
+-- AcceptQueuedPVPMatch takes a queued match (pets.queued = nil, pets.accepted = true).
 local W
 local max, floor = math.max, math.floor
 local TYPES = { "Humanoid", "Dragonkin", "Flying", "Undead", "Critter", "Magic", "Elemental", "Beast", "Aquatic", "Mechanical" }
@@ -187,8 +187,8 @@ function PB.SkipTurn() choose({ skip = true }) end
 function PB.IsTrapAvailable() settle() return trappable() end
 function PB.UseTrap() settle() if trappable() then choose({ trap = true }) end end
 function PB.StartPVPMatchmaking() W.pets.queued = true end
+function PB.AcceptQueuedPVPMatch() if W.pets.queued then W.pets.queued, W.pets.accepted = nil, true end end
 function AreTeamsLocked() return W.pets.teamsLocked end
-MultiBar = { startLeaderBoard = function() W.pets.leaderBoard = true end }
 
 -- C_PetJournal ---------------------------------------------------------------------------------
 C_PetJournal = {}

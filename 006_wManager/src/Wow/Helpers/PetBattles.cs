@@ -221,10 +221,10 @@ namespace wManager.Wow.Helpers
                     // Without the battle spell or a team, resurrection is never requested.
                     if (!CanBattlePet)
                         return false;
-                    // True when no pet is alive, or when ReviveOne is set and more loadout slots
-                    // hold a living pet than NumberPetAlive() returns.
-                    if ((AllPetDead() || (ReviveOne && PetJournalGetExistPetActiveId().Count > NumberPetAlive())) &&
-                        (AllPetDead() || ReviveOne && PetJournalGetExistPetActiveId().Count > NumberPetAlive()))
+                    // True when no pet is alive, or when ReviveOne is set and the loadout holds
+                    // more pets than NumberPetAlive() returns.
+                    if ((AllPetDead() || (ReviveOne && PetJournalPetLoadOutGuid().Count > NumberPetAlive())) &&
+                        (AllPetDead() || ReviveOne && PetJournalPetLoadOutGuid().Count > NumberPetAlive()))
                         return true;
                 }
                 catch (Exception e)
@@ -279,9 +279,9 @@ namespace wManager.Wow.Helpers
                 // returned.
                 if (forceResetTimerCheck || _hasPetTeamTimer.IsReady)
                 {
-                    // Only slots holding a pet with health above zero are counted, so a loadout
-                    // whose pets are all dead reads as no team.
-                    _hasPetTeam = PetJournalGetExistPetActiveId().Count > 0;
+                    // Every slot holding a pet is counted, so a loadout whose pets are all dead
+                    // still reads as a team.
+                    _hasPetTeam = PetJournalPetLoadOutGuid().Count > 0;
                     // A new timer is started only after a refresh, so the cache period runs from
                     // the last real check.
                     _hasPetTeamTimer = new robotManager.Helpful.Timer(1000);
@@ -975,10 +975,10 @@ namespace wManager.Wow.Helpers
         {
             try
             {
-                // Returns 0 without a known battle spell or a living team.
+                // Returns 0 without a known battle spell or a team.
                 if (!CanBattlePet)
                     return 0;
-                return Lua.LuaDoString<int>("return C_PetJournal.GetNumPets();", "");
+                return PetJournalGetExistPetActiveId().Count;
             }
             catch (Exception e)
             {
@@ -1025,7 +1025,7 @@ namespace wManager.Wow.Helpers
         {
             try
             {
-                // Returns 0 without a known battle spell or a living team, as well as for an empty
+                // Returns 0 without a known battle spell or a team, as well as for an empty
                 // slot or missing stats.
                 if (!CanBattlePet)
                     return 0;
@@ -1053,7 +1053,7 @@ namespace wManager.Wow.Helpers
             {
                 List<int> exist = new List<int>();
                 // Keeps only slots 1..3 that hold a pet with health above zero, in slot order.
-                // HasPetTeam and CanBattlePet rely on this list.
+                // NumberPetAlive counts this list.
                 for (int index = 1; NUM_BATTLE_PETS_IN_BATTLE >= index; index++)
                 {
                     string petGuid = GetPetGuid(index);
@@ -1072,7 +1072,7 @@ namespace wManager.Wow.Helpers
             catch (Exception e)
             {
                 robotManager.Helpful.Logging.WriteError("PetJournalGetExistPetActiveId(): " + e, true);
-                // On error an empty list is returned, which HasPetTeam reads as no team.
+                // On error an empty list is returned, which NumberPetAlive reads as no living pet.
                 return new List<int>();
             }
         }
@@ -1225,6 +1225,7 @@ namespace wManager.Wow.Helpers
             try
             {
                 var petListLevel = new Dictionary<string, int>();
+                var petSlots = new List<int>();
                 // Only slots with a living pet take part, so empty or dead slots keep their
                 // current pet and are not written.
                 List<int> petsActiveIds = PetJournalGetExistPetActiveId();
@@ -1240,6 +1241,7 @@ namespace wManager.Wow.Helpers
                         // Add throws if the same GUID appears twice; the exception is caught below
                         // and nothing further is reordered.
                         petListLevel.Add(petGuid, level);
+                        petSlots.Add(petActiveId);
                     }
 
                     // Ascending by level; OrderBy is stable, so pets with equal levels keep their
@@ -1250,9 +1252,9 @@ namespace wManager.Wow.Helpers
                     {
                         // A slot is written only when its current GUID differs, so an already
                         // sorted loadout sends no calls.
-                        if (GetPetGuid(i+1) != petSortGuid[i])
+                        if (GetPetGuid(petSlots[i]) != petSortGuid[i])
                         {
-                            PetJournalSetPetLoadOutInfo(i+1, petSortGuid[i]);
+                            PetJournalSetPetLoadOutInfo(petSlots[i], petSortGuid[i]);
                         }
                     }
                 }
@@ -1291,8 +1293,8 @@ namespace wManager.Wow.Helpers
             try
             {
                 // Matchmaking starts when AreTeamsLocked() returns anything other than false,
-                // including nil.
-                Lua.LuaDoString("if AreTeamsLocked()~=false then C_PetBattles.StartPVPMatchmaking() else MultiBar.startLeaderBoard() end", false);
+                // including nil; otherwise the queued match is accepted.
+                Lua.LuaDoString("if AreTeamsLocked()~=false then C_PetBattles.StartPVPMatchmaking() else C_PetBattles.AcceptQueuedPVPMatch() end", false);
             }
             catch (Exception e)
             {
