@@ -91,6 +91,31 @@ namespace Tests
         }
 
         [Fact]
+        public void FindPathWithBigExtentsSearchesTheMeshAndPathFinderRetriesFromTheStart()
+        {
+            World("BigMap");
+            ClearTiles("BigMap");
+            WriteTile("BigMap", 32, 32, 0);
+            WriteTile("BigMap", 33, 32, 0);
+            var from = new Vector3(-100, -100, 0);
+            var to = new Vector3(-100, -700, 0);
+            var pather = new Pather("BigMap");
+            bool ok, partial;
+            List<Vector3> path = pather.FindPath(from, to, out ok, out partial, 15000, 0f, true);
+            Assert.True(ok);
+            Assert.False(partial);
+            Assert.Equal(new[] { -100f, -533.33f, -700f }, path.ConvertAll(p => (float)System.Math.Round(p.Y, 2)));
+            pather.Dispose();
+
+            // A start off the mesh: the retry with big extents runs from the start, and fails as the first search did.
+            var offMesh = new Vector3(-100, 1000, 0);
+            path = PathFinder.FindPath(offMesh, to, out ok);
+            Assert.False(ok);
+            Assert.Equal(new[] { offMesh, to }, path);
+            ClearTiles("BigMap");
+        }
+
+        [Fact]
         public void FindPathSplicesAnOffMeshConnectionWhenTheTargetIsOffTheReachedMesh()
         {
             World("GapMap");

@@ -45,6 +45,9 @@ namespace wManager.Wow.Helpers
         {
             try
             {
+                // ReportedAreaList is taken first: OnMeshFileAdded holds it while it reapplies
+                // areas through InitPather.
+                lock (ReportedAreaList)
                 lock (_lockPathFinderInitPather)
                 {
                     // The pather is rebuilt only when none exists or the continent differs.
@@ -215,7 +218,7 @@ namespace wManager.Wow.Helpers
                 {
                     if (!resultSuccess)
                     {
-                        path = _pather.FindPath(to, path[path.Count - 1], out resultSuccess, out isTargetUnreachable, 15000, 0.0f, true);
+                        path = _pather.FindPath(@from, path[path.Count - 1], out resultSuccess, out isTargetUnreachable, 15000, 0.0f, true);
                     }
 
                     // Off-mesh connections are tried only when the search succeeded but stopped
@@ -288,10 +291,9 @@ namespace wManager.Wow.Helpers
                     }
 
                     // The target lies off the reached mesh, so a second search runs backward from
-                    // the target to the last reached point with no wall distance. It is reversed
-                    // and appended, and both copies of the join point are dropped. resultSuccess
-                    // is still forced to false afterwards, so callers always see this path as
-                    // partial.
+                    // the target to the last reached point with no wall distance. Reversed, it
+                    // starts at that point, and it replaces it. resultSuccess is still forced to
+                    // false afterwards, so callers always see this path as partial.
                     if (isTargetUnreachable && resultSuccess)
                     {
                         List<Vector3> newPath = _pather.FindPath(to, path[path.Count - 1], out resultSuccess, out isTargetUnreachable, 15000, 0.0f);
@@ -300,7 +302,6 @@ namespace wManager.Wow.Helpers
                             if (path.Count > 1)
                                 path.RemoveAt(path.Count - 1);
                             newPath.Reverse();
-                            newPath.RemoveAt(0);
                             path.AddRange(newPath);
                         }
 

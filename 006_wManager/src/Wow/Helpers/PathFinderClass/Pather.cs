@@ -516,7 +516,7 @@ namespace wManager.Wow.Helpers.PathFinderClass
                         }
 
                         resultPartial = false;
-                        resultSuccess = true;
+                        resultSuccess = false;
 
                         if (!bigExtents)
                         {
@@ -525,8 +525,8 @@ namespace wManager.Wow.Helpers.PathFinderClass
                                 new[] { polyPickExtents[0], 6f, polyPickExtents[2] },
                                 maxPathCount, ref pathInRecast, ref resultPartial);
                         }
-                        // Retries with the full pick extents when the narrow-height query failed
-                        // or stopped short of the end.
+                        // Runs with the full pick extents for bigExtents, or when the narrow-height
+                        // query failed or stopped short of the end.
                         if (resultPartial || !resultSuccess)
                             resultSuccess = _rd.FindPath(startInRecast, endInRecast,
                                 polyPickExtents, maxPathCount, ref pathInRecast, ref resultPartial);
