@@ -65,6 +65,8 @@ public class Main : ICustomClass
             }
             catch (Exception e)
             {
+                if (Hook.AllowFrameLock && WowMemory.FrameIsLocked)
+                    WowMemory.UnlockFrame(true);
                 Logging.WriteError("[FrostMage] ERROR: " + e, true);
             }
             Thread.Sleep(100);
