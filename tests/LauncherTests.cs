@@ -1,8 +1,10 @@
 using System;
 using System.IO;
 using System.Threading;
+using System.Threading.Tasks;
 using Launcher;
 using robotManager.Helpful;
+using robotManager.Products;
 using wManager;
 using wManager.Wow.Helpers;
 using wManager.Wow.ObjectManager;
@@ -47,6 +49,30 @@ namespace Tests
             FightTheBoar("name = 'Fighter', class = 'WARRIOR', meleeDamage = 40, attackSpeed = 0.5", 15, new wManagerSetting());
             Assert.False(Fight.InFight);
             Assert.True(ObjectManager.Me.Position.DistanceTo(new Vector3(15, 0, 0)) < 6);
+        }
+
+        [Fact]
+        public void StartFightWithoutAGuidFightsTheCurrentTarget()
+        {
+            GameCoreTests.StartWorld(@"return { map = { id = 1, name = 'Kalimdor' },
+    player = { guid = 16, name = 'Caster', class = 'PRIEST', level = 10, health = 500, mana = 1000, target = 256,
+        spells = { { id = 585, name = 'Smite', range = 30, damage = 40, gcd = false } } },
+    units = { { guid = 256, name = 'Mottled Boar', level = 8, health = 120, maxHealth = 120, reaction = 'Hostile', x = 20 } } }");
+            wManagerSetting.CurrentSetting = new wManagerSetting { CustomClass = "Shadowpriest.dll", UsePathsFinder = false };
+            Products.IsStarted = true;
+            try
+            {
+                Assert.True(CustomClass.LoadCustomClass());
+                Task<ulong> fight = Task.Run(() => FightBG.StartFight());
+                Assert.True(fight.Wait(20000));
+                Assert.True(ObjectManager.GetWoWUnitByName("Mottled Boar")[0].IsDead);
+            }
+            finally
+            {
+                Products.IsStarted = false;
+                CustomClass.DisposeCustomClass();
+                wManagerSetting.CurrentSetting = new wManagerSetting();
+            }
         }
 
         [Fact]

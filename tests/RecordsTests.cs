@@ -47,8 +47,11 @@ namespace Tests
             string path = Path.GetTempFileName();
             var fc = new FightClass();
             fc.FightClassSpells.Add(new FightClassSpell { SpellName = "Moonfire" });
+            fc.FightClassGeneralSettings.FramePerSecond = 15;
             robotManager.Helpful.XmlSerializer.Serialize(path, fc);
             Assert.Contains("Moonfire", File.ReadAllText(path));
+            // 15 is the DefaultValue, so it is not written and reads back from the field.
+            Assert.Equal(15, robotManager.Helpful.XmlSerializer.Deserialize<FightClass>(path).FightClassGeneralSettings.FramePerSecond);
             // The Replace key is a hidden (empty) string, so the load throws inside and returns the defaults.
             Assert.Empty(FightClass.LoadFightClass(path).FightClassSpells);
             Assert.Empty(FightClass.LoadFightClass(path + ".missing").FightClassSpells);

@@ -23,13 +23,14 @@ namespace wManager.Wow.Class
         public string ItemType { get; private set; }
 
         /// <summary>
-        /// Taken around each Lua call so only one GetItemInfo query runs at a time.
+        /// Taken around each Lua call and each use of the cache, so only one GetItemInfo query
+        /// runs at a time and the cache is never read while another thread writes it.
         /// </summary>
         private static readonly object _lockItemInfo = new object();
 
         /// <summary>
-        /// Shared by all instances. The first instance with a usable name is stored and later
-        /// lookups copy its fields.
+        /// Shared by all instances. An instance with a usable name is stored and later lookups
+        /// copy its fields.
         /// </summary>
         private static System.Collections.Generic.Dictionary<int, ItemInfo> _dictItemInfos = new System.Collections.Generic.Dictionary<int, ItemInfo>();
 
@@ -88,7 +89,11 @@ namespace wManager.Wow.Class
                 ItemInfo item;
                 // A cache hit copies the cached fields into this instance and skips the game
                 // query.
-                if (_dictItemInfos.TryGetValue(itemId, out item) && item != null)
+                lock (_lockItemInfo)
+                {
+                    _dictItemInfos.TryGetValue(itemId, out item);
+                }
+                if (item != null)
                 {
                     ItemName = item.ItemName;
                     ItemLink = item.ItemLink;
@@ -132,7 +137,10 @@ namespace wManager.Wow.Class
                 // lookup.
                 if (!string.IsNullOrWhiteSpace(ItemName) && ItemName != "N/A")
                 {
-                    _dictItemInfos.Add(itemId, this);
+                    lock (_lockItemInfo)
+                    {
+                        _dictItemInfos[itemId] = this;
+                    }
                 }
             }
             catch (Exception exception)

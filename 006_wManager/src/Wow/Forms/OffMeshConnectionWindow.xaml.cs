@@ -207,10 +207,10 @@ namespace wManager.Wow.Forms
                 {
                     Vector3 position = ObjectManager.ObjectManager.Me.Position;
                     items.Add(position);
-                    ListBoxPathes.SelectedItem = position;
                     // Rebinding is needed because the List raises no change notifications.
                     ListBoxPathes.ItemsSource = null;
                     ListBoxPathes.ItemsSource = items;
+                    ListBoxPathes.SelectedItem = position;
                 }
             }
             catch { }

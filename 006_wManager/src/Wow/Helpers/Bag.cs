@@ -279,9 +279,8 @@ namespace wManager.Wow.Helpers
                 {
                     BagType adjustedBagType;
                     int nfs = GetContainerNumFreeSlotsByBagID(BagID, out adjustedBagType);
-                    // Only -1 is excluded here, and GetContainerNumFreeSlotsByBagID also returns
-                    // -1 for a bag with zero free slots, so such a bag adds nothing and leaves the
-                    // 999 in place.
+                    // Only -1 is excluded here, so a matching bag with zero free slots turns the
+                    // 999 into 0.
                     if (nfs >= 0 && adjustedBagType == bagType)
                     {
                         // The 999 sentinel is turned into 0 on the first match so the sum starts
@@ -308,8 +307,8 @@ namespace wManager.Wow.Helpers
 
 
         /// <summary>
-        /// Passes on -1 for an invalid id or a bag with no free slots. 0 is only returned when this
-        /// wrapper itself catches an exception.
+        /// Passes on -1 for an invalid id or a failed query. 0 is also returned when this wrapper
+        /// itself catches an exception.
         /// </summary>
         public static int GetContainerNumFreeSlotsByBagID(int bagID)
         {
@@ -326,8 +325,7 @@ namespace wManager.Wow.Helpers
         }
 
         /// <summary>
-        /// Valid bag ids are 0 to 4. The result is -1 for any other id, for a failed query, or for
-        /// a bag with zero free slots.
+        /// Valid bag ids are 0 to 4. The result is -1 for any other id or for a failed query.
         /// </summary>
         public static int GetContainerNumFreeSlotsByBagID(int bagID, out BagType bagType)
         {
@@ -343,7 +341,7 @@ namespace wManager.Wow.Helpers
                     return -1;
                 // Example: bag 2 with 7 free gives a raw 3007, which becomes 7.
                 int result = Lua.LuaDoString<int>(Convert.ToString(System.Text.Encoding.ASCII.GetString(new byte[] { 111, 103, 125, 101, 107, 114, 40, 123, 32, 34, 100, 38, 122, 69, 104, 95, 103, 103, 114, 100, 17, 103, 119, 90, 100 })) + bagID + Convert.ToString(System.Text.Encoding.ASCII.GetString(new byte[] { 62, 55, 44, 103, 55, 94, 122, 127, 124, 41, 127, 102, 119, 122, 118, 109, 119, 62, 50, 87, 15, 110, 40, 99, 89, 74, 44, 67, 72, 50, 37, 39, 109, 71, 37, 97, 82, 88, 115, 120, 100, 79, 45, 25, 73, 107, 119, 58, 47, 110, 60, 56, 118, 63, 45, 110, 101, 108, 113, 49, 0, 51, 36, 48, 20, 126, 29 })) + _luaValueOffset) - _luaValueOffset;
-                if (result > 0) // we added _luaValueOffset to not have an invalid value in lua 
+                if (result >= 0) // we added _luaValueOffset to not have an invalid value in lua 
                     return result;
             }
             catch (Exception exception)

@@ -53,7 +53,7 @@ namespace wManager.Wow.Helpers
                     if (address > 0x0)
                     {
                         string value = Memory.WowMemory.Memory.ReadStringUTF8(address, 256);
-                        if (!string.IsNullOrWhiteSpace(value) && !result.Contains(Environment.NewLine + value + " "))
+                        if (!string.IsNullOrWhiteSpace(value) && !(Environment.NewLine + result).Contains(Environment.NewLine + value + ","))
                             result += string.Format("{0}, index in code={1}{2}", value, i, Environment.NewLine);
                     }
                 }
@@ -114,9 +114,12 @@ namespace wManager.Wow.Helpers
             }
             // Lower-cased to match the keys built above. Unknown or blank ids give 0.
             string eventString = idString.ToLower();
-            if (_usedEventsLuaCount.ContainsKey(eventString))
+            lock (_usedEventsLuaCount)
             {
-                return _usedEventsLuaCount[eventString];
+                if (_usedEventsLuaCount.ContainsKey(eventString))
+                {
+                    return _usedEventsLuaCount[eventString];
+                }
             }
             return 0;
         }

@@ -41,11 +41,10 @@ namespace wManager.Wow.Helpers
         {
             lock (Fight.FightLock)
             {
-                // Guid 0 makes RunFight return 0 at once, so this overload only stamps the start
-                // time, clears InFight and raises the fight event with 0. The lock on
+                // With no target the guid is 0 and RunFight returns 0 at once. The lock on
                 // Fight.FightLock is re-entrant, so the nested locks below do not block this
                 // thread.
-                return StartFight(0);
+                return StartFight(ObjectManager.ObjectManager.Me.Target);
             }
         }
 

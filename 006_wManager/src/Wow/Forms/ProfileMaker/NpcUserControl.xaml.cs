@@ -112,7 +112,6 @@ namespace wManager.Wow.Forms.ProfileMaker {
                 var tmpNpc = new Npc {
                     ContinentId = (Enums.ContinentId) Wow.Helpers.Usefuls.ContinentId,
                     Faction = Npc.FactionType.Neutral,
-                    CanFlyTo = ObjectManager.ObjectManager.Target.IsOutdoors,
                     Type = type
                 };
                 if (gObject.IsValid) {
@@ -125,6 +124,7 @@ namespace wManager.Wow.Forms.ProfileMaker {
                     tmpNpc.Position = unit.Position;
                     tmpNpc.Entry = unit.Entry;
                     tmpNpc.Name = unit.Name;
+                    tmpNpc.CanFlyTo = unit.IsOutdoors;
                 }
                 listNpc.Add(tmpNpc);
                 NpcList = listNpc;

@@ -138,7 +138,7 @@ namespace wManager.Wow.Helpers.FightClassCreator
             set { _petReviveSpellName = value; }
         }
 
-        private int _framePerSecond = 25;
+        private int _framePerSecond = 15;
 
         [Description("Number of frames per second")]
         [DefaultValue(15)]
