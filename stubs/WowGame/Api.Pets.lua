@@ -14,7 +14,7 @@
 -- (petBattle = nil) when one side has no living pet. The trap works in a wild battle, once, on an enemy pet at or below 35%
 -- health, and catches it into the journal. Casting "Revive Battle Pets" (a spell of the player) outside a battle heals every
 -- journal pet. GetAbilityInfo answers with its eight values joined by '#'. StartPVPMatchmaking sets pets.queued,
--- AcceptQueuedPVPMatch takes a queued match (pets.queued = nil, pets.accepted = true).
+-- AcceptQueuedPVPMatch takes a queued match (pets.queued = nil).
 local W
 local max, floor = math.max, math.floor
 local TYPES = { "Humanoid", "Dragonkin", "Flying", "Undead", "Critter", "Magic", "Elemental", "Beast", "Aquatic", "Mechanical" }
@@ -187,7 +187,7 @@ function PB.SkipTurn() choose({ skip = true }) end
 function PB.IsTrapAvailable() settle() return trappable() end
 function PB.UseTrap() settle() if trappable() then choose({ trap = true }) end end
 function PB.StartPVPMatchmaking() W.pets.queued = true end
-function PB.AcceptQueuedPVPMatch() if W.pets.queued then W.pets.queued, W.pets.accepted = nil, true end end
+function PB.AcceptQueuedPVPMatch() W.pets.queued = nil end
 function AreTeamsLocked() return W.pets.teamsLocked end
 
 -- C_PetJournal ---------------------------------------------------------------------------------
