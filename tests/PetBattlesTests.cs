@@ -155,6 +155,10 @@ namespace Tests
             Assert.True(PetJournalHavePet(4) && !PetJournalHavePet(9));
             AutoOrderPetInJournalByLevel();
             Assert.Equal(new List<string> { "BattlePet-b", "BattlePet-c", "BattlePet-a" }, PetJournalPetLoadOutGuid());
+            PetJournalSetPetLoadOutInfo(1, "BattlePet-d");
+            PetJournalSetPetLoadOutInfo(2, "BattlePet-a");
+            AutoOrderPetInJournalByLevel();
+            Assert.Equal(new List<string> { "BattlePet-d", "BattlePet-c", "BattlePet-a" }, PetJournalPetLoadOutGuid());
         }
     }
 }
