@@ -37,7 +37,7 @@ namespace MemoryRobot
         }
     }
 
-    /// <summary>The library's 128-bit GUID type (named by 001_Boomkin in an unused field).</summary>
+    /// <summary>The library's 128-bit GUID type (named by Boomkin in an unused field).</summary>
     public struct Int128
     {
     }

@@ -1,5 +1,5 @@
 -- Stand-in for the game client: the part of its API and world rules the fight classes add.
--- UnitPower(unit, type): the later clients' call (001_Boomkin's); type 8 is astral power, world field player.astral
+-- UnitPower(unit, type): the later clients' call (Boomkin's); type 8 is astral power, world field player.astral
 -- (spells spend it with power = "ASTRAL"). Spell field resurrect = health: the spell brings a dead friendly target back.
 -- Talent field teaches = a spell record: the talent's first point puts that spell into the spell book.
 local W
