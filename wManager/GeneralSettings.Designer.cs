@@ -2,14 +2,14 @@ namespace wManager
 {
     public partial class GeneralSettings : System.Windows.Forms.Form
     {
-        private void Fulumib()
+        private void InitializeComponent()
         {
-            _ujubus = new System.ComponentModel.Container();
+            components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof (GeneralSettings));
             _akidabo = new System.Windows.Forms.Button();
             _gadeugiewata = new System.Windows.Forms.Button();
             _awiqusijou = new System.Windows.Forms.Button();
-            _foixahoakiola = new System.Windows.Forms.ToolTip(_ujubus);
+            _foixahoakiola = new System.Windows.Forms.ToolTip(components);
             _waemoemujued = new System.Windows.Forms.PictureBox();
             _heasaxikif = new System.Windows.Forms.TabPage();
             _otaogeatoquwov = new System.Windows.Forms.GroupBox();

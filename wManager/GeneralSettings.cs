@@ -9,7 +9,7 @@ namespace wManager
 {
     public partial class GeneralSettings : Form
     {
-        private System.ComponentModel.IContainer _ujubus;
+        private System.ComponentModel.IContainer components;
         private Button _akidabo;
         private Button _gadeugiewata;
         private Button _awiqusijou;
@@ -277,7 +277,7 @@ namespace wManager
             {
                 // The control fields stay null until this call creates them, so the language and
                 // setting steps below must come after it.
-                Fulumib();
+                InitializeComponent();
                 RefreshLanguage();
                 // Settings are loaded after the language is applied. Run in the other order, any
                 // caption or control text set while loading would be overwritten by the language
