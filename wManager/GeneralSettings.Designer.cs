@@ -316,7 +316,7 @@ namespace wManager
             _gadeugiewata.Size = new System.Drawing.Size(131, 44);
             _gadeugiewata.TabIndex = 5;
             _gadeugiewata.Text = BlackListSerializable.Eloevasuav();
-            _gadeugiewata.Click += new System.EventHandler(Upuajuejous);
+            _gadeugiewata.Click += new System.EventHandler(ButtonSave);
             // _awiqusijou
             _awiqusijou.Anchor = ((System.Windows.Forms.AnchorStyles) ((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             _awiqusijou.Location = new System.Drawing.Point(581, 476);
@@ -325,7 +325,7 @@ namespace wManager
             _awiqusijou.Size = new System.Drawing.Size(131, 44);
             _awiqusijou.TabIndex = 4;
             _awiqusijou.Text = BlackListSerializable.JuhojalougasoeXomu();
-            _awiqusijou.Click += new System.EventHandler(EgeneosuKiunito);
+            _awiqusijou.Click += new System.EventHandler(ButtonClose);
             // _waemoemujued
             _waemoemujued.Anchor = ((System.Windows.Forms.AnchorStyles) (((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
                                                                            | System.Windows.Forms.AnchorStyles.Right)));
@@ -2277,7 +2277,7 @@ namespace wManager
             _amekaqaudekea.Size = new System.Drawing.Size(130, 31);
             _amekaqaudekea.TabIndex = 1;
             _amekaqaudekea.Text = BlackListSerializable.Opaeqenu();
-            _amekaqaudekea.Click += new System.EventHandler(Acoixewiheteah);
+            _amekaqaudekea.Click += new System.EventHandler(ButtonLoadFile);
             // _peosiogeosuigo
             _peosiogeosuigo.Anchor = ((System.Windows.Forms.AnchorStyles) ((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
                                                                               | System.Windows.Forms.AnchorStyles.Left)
@@ -2462,8 +2462,8 @@ namespace wManager
             Name = BlackListSerializable.HaenuqNinu();
             ShowIcon = false;
             Text = BlackListSerializable.Deajirebefuqo();
-            FormClosing += new System.Windows.Forms.FormClosingEventHandler(Lauke);
-            KeyDown += new System.Windows.Forms.KeyEventHandler(Uvumaikuviopu);
+            FormClosing += new System.Windows.Forms.FormClosingEventHandler(GeneralSettingsClosing);
+            KeyDown += new System.Windows.Forms.KeyEventHandler(GeneralSettingsKeyDown);
             ((System.ComponentModel.ISupportInitialize) _waemoemujued).EndInit();
             _heasaxikif.ResumeLayout(false);
             _otaogeatoquwov.ResumeLayout(false);

@@ -383,7 +383,7 @@ namespace wManager
         }
 
         // Loads the file chosen in the list beside it into its grid.
-        private void Acoixewiheteah(object sender, EventArgs e)
+        private void ButtonLoadFile(object sender, EventArgs e)
         {
             try
             {
@@ -396,27 +396,27 @@ namespace wManager
             }
             catch (Exception ex)
             {
-                Logging.WriteError("GeneralSettings > Acoixewiheteah(): " + ex, true);
+                Logging.WriteError("GeneralSettings > ButtonLoadFile(): " + ex, true);
             }
         }
 
-        private void Lauke(object sender, FormClosingEventArgs e)
+        private void GeneralSettingsClosing(object sender, FormClosingEventArgs e)
         {
             SaveSetting();
         }
 
         // The two buttons at the bottom right: save, then close (closing saves too).
-        private void Upuajuejous(object sender, EventArgs e)
+        private void ButtonSave(object sender, EventArgs e)
         {
             SaveSetting();
         }
 
-        private void EgeneosuKiunito(object sender, EventArgs e)
+        private void ButtonClose(object sender, EventArgs e)
         {
             Close();
         }
 
-        private void Uvumaikuviopu(object sender, KeyEventArgs e)
+        private void GeneralSettingsKeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
                 Close();
