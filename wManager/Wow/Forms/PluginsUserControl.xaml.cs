@@ -27,8 +27,7 @@ namespace wManager.Wow.Forms
 
 		void InitializeDesign()
 		{
-			ContentControl contentControlButtonAssigner = ButtonAssigner as ContentControl;
-			contentControlButtonAssigner.Translate();
+			ButtonAssigner.Translate();
 		}
 
         void ListPlugins()
