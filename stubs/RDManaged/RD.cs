@@ -25,9 +25,7 @@ namespace RDManaged
         public enum PolyArea
         {
             Ground = 0,
-            PolyArea14 = 14,
             Danger = 14,
-            PolyArea15 = 15,
             Bigdanger = 15
         }
 

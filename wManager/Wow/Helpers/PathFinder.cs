@@ -399,7 +399,7 @@ namespace wManager.Wow.Helpers
                 InitPather();
                 // The area is recorded before it is applied so it can be reapplied when its tile
                 // is loaded again.
-                AddReportedArea(new ReportAreaStruct(position, radius, RD.PolyArea.PolyArea14));
+                AddReportedArea(new ReportAreaStruct(position, radius, RD.PolyArea.Danger));
                 return _pather.ReportDangerArea(position, radius);
             }
             catch (Exception e)
@@ -414,7 +414,7 @@ namespace wManager.Wow.Helpers
             try
             {
                 InitPather();
-                AddReportedArea(new ReportAreaStruct(position, radius, RD.PolyArea.PolyArea15));
+                AddReportedArea(new ReportAreaStruct(position, radius, RD.PolyArea.Bigdanger));
                 return _pather.ReportBigDangerArea(position, radius);
             }
             catch (Exception e)
