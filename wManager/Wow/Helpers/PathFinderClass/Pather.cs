@@ -217,10 +217,7 @@ namespace wManager.Wow.Helpers.PathFinderClass
         {
             try
             {
-                float x1, y1;
-                GetTileByLocation(Utility.ToFloatArray(Utility.ToRecast(loc)), out x1, out y1);
-                x = x1;
-                y = y1;
+                GetTileByLocation(Utility.ToFloatArray(Utility.ToRecast(loc)), out x, out y);
             }
             catch (Exception e)
             {
@@ -235,10 +232,8 @@ namespace wManager.Wow.Helpers.PathFinderClass
                 // Uses Recast x and z (index 0 and 2), and the result is fractional. For example,
                 // loc[0] = Origin[0] + 2.5 * TileSize gives tile x 2.5; callers floor it to get
                 // the tile index.
-                float tileX = (loc[0] - Utility.Origin[0]) / Utility.TileSize;
-                float tileY = (loc[2] - Utility.Origin[2]) / Utility.TileSize;
-                x = tileX;
-                y = tileY;
+                x = (loc[0] - Utility.Origin[0]) / Utility.TileSize;
+                y = (loc[2] - Utility.Origin[2]) / Utility.TileSize;
             }
             catch (Exception e)
             {
