@@ -460,7 +460,7 @@ namespace wManager.Wow.Helpers.PathFinderClass
                     if (!_rd.IsInitialized) return 0f;
                     // Strict mode narrows the horizontal search from 15.5 to 3.5. The 2000 height
                     // covers the whole vertical column.
-                    float[] polyPickExtents = strict ? new[] { 3.5f, 2000f, 3.5f } : new[] { 15.5f, 2000f, 15.5f };
+                    float[] polyPickExtents = Utility.ToFloatArray(strict ? Utility.DefaultPolyPickExtents : Utility.BigPolyPickExtents);
                     float[] loc = Utility.ToFloatArray(Utility.ToRecast(position));
                     // Loads the surrounding tiles before the height query, so a position on an
                     // unloaded tile can still be resolved.
