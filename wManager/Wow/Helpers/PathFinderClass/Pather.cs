@@ -503,10 +503,10 @@ namespace wManager.Wow.Helpers.PathFinderClass
                         {
                             for (int i = 1; i <= startVec.DistanceTo(endVec)/ Utility.TileSize - 1f; i++)
                             {
-                                var vectorRandom = robotManager.Helpful.Math.GetPostion2DOfLineByDistance(startVec,
+                                var pointOnLine = robotManager.Helpful.Math.GetPostion2DOfLineByDistance(startVec,
                                     endVec, i * Utility.TileSize);
 
-                                LoadAround(vectorRandom);
+                                LoadAround(pointOnLine);
                             }
                         }
 
