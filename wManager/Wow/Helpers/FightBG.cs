@@ -382,11 +382,11 @@ namespace wManager.Wow.Helpers
                         break;
                     }
                 }
-                catch (Exception arg)
+                catch (Exception e)
                 {
                     // Execution continues to the return below, so a fight that threw still returns
                     // the target's guid if one was built.
-                    Logging.WriteError("FightBG RunFight: " + arg, true);
+                    Logging.WriteError("FightBG RunFight: " + e, true);
                     InFight = false;
                 }
 
