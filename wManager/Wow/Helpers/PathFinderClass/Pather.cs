@@ -217,10 +217,7 @@ namespace wManager.Wow.Helpers.PathFinderClass
         {
             try
             {
-                float x1, y1;
-                GetTileByLocation(Utility.ToFloatArray(Utility.ToRecast(loc)), out x1, out y1);
-                x = x1;
-                y = y1;
+                GetTileByLocation(Utility.ToFloatArray(Utility.ToRecast(loc)), out x, out y);
             }
             catch (Exception e)
             {
@@ -235,10 +232,8 @@ namespace wManager.Wow.Helpers.PathFinderClass
                 // Uses Recast x and z (index 0 and 2), and the result is fractional. For example,
                 // loc[0] = Origin[0] + 2.5 * TileSize gives tile x 2.5; callers floor it to get
                 // the tile index.
-                float tileX = (loc[0] - Utility.Origin[0]) / Utility.TileSize;
-                float tileY = (loc[2] - Utility.Origin[2]) / Utility.TileSize;
-                x = tileX;
-                y = tileY;
+                x = (loc[0] - Utility.Origin[0]) / Utility.TileSize;
+                y = (loc[2] - Utility.Origin[2]) / Utility.TileSize;
             }
             catch (Exception e)
             {
@@ -465,7 +460,7 @@ namespace wManager.Wow.Helpers.PathFinderClass
                     if (!_rd.IsInitialized) return 0f;
                     // Strict mode narrows the horizontal search from 15.5 to 3.5. The 2000 height
                     // covers the whole vertical column.
-                    float[] polyPickExtents = strict ? new[] { 3.5f, 2000f, 3.5f } : new[] { 15.5f, 2000f, 15.5f };
+                    float[] polyPickExtents = Utility.ToFloatArray(strict ? Utility.DefaultPolyPickExtents : Utility.BigPolyPickExtents);
                     float[] loc = Utility.ToFloatArray(Utility.ToRecast(position));
                     // Loads the surrounding tiles before the height query, so a position on an
                     // unloaded tile can still be resolved.
@@ -508,10 +503,10 @@ namespace wManager.Wow.Helpers.PathFinderClass
                         {
                             for (int i = 1; i <= startVec.DistanceTo(endVec)/ Utility.TileSize - 1f; i++)
                             {
-                                var vectorRandom = robotManager.Helpful.Math.GetPostion2DOfLineByDistance(startVec,
+                                var pointOnLine = robotManager.Helpful.Math.GetPostion2DOfLineByDistance(startVec,
                                     endVec, i * Utility.TileSize);
 
-                                LoadAround(vectorRandom);
+                                LoadAround(pointOnLine);
                             }
                         }
 
