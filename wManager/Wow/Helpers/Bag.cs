@@ -97,8 +97,8 @@ namespace wManager.Wow.Helpers
                             {
                                 // The id and owner guid read at these descriptor offsets are what
                                 // filter the objects below.
-                                uint itemId = Memory.WowMemory.Memory.ReadUInt32(ObjectManager.ObjectManager.Me.GetDescriptorAddress(item.GetBaseAddress, (uint)0xCu));
-                                ulong guidOwner = Memory.WowMemory.Memory.ReadUInt64(ObjectManager.ObjectManager.Me.GetDescriptorAddress(item.GetBaseAddress, (uint)0x18u));
+                                uint itemId = Memory.WowMemory.Memory.ReadUInt32(ObjectManager.ObjectManager.Me.GetDescriptorAddress(item.GetBaseAddress, Memory.Offsets.Descriptor.Entry));
+                                ulong guidOwner = Memory.WowMemory.Memory.ReadUInt64(ObjectManager.ObjectManager.Me.GetDescriptorAddress(item.GetBaseAddress, Memory.Offsets.Descriptor.ItemOwner));
                                 // Keeps only items the player owns whose id was in the Lua list,
                                 // and at most one object per Entry, so two bags of the same kind
                                 // are listed once.
