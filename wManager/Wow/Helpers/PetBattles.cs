@@ -654,8 +654,8 @@ namespace wManager.Wow.Helpers
             {
                 // This lookup only feeds the log line below; if it fails, the name is null and the
                 // ability is still used.
-                AbilityInfo ByID = GetAbilityInfo(PetFaction.Ally, GetActivePet(PetFaction.Ally), abilityIndex);
-                robotManager.Helpful.Logging.WriteFight("Use Ability: " + ByID.Name);
+                AbilityInfo abilityInfo = GetAbilityInfo(PetFaction.Ally, GetActivePet(PetFaction.Ally), abilityIndex);
+                robotManager.Helpful.Logging.WriteFight("Use Ability: " + abilityInfo.Name);
                 Lua.LuaDoString("C_PetBattles.UseAbility(" + abilityIndex + ");", false);
             }
             catch (Exception e)
