@@ -277,17 +277,17 @@ namespace wManager.Wow.Helpers
                 // then returns 999 rather than a partial sum.
                 for (int BagID = 0; BagID <= 4 && Conditions.InGameAndConnected; BagID++)
                 {
-                    BagType adjustedBagType;
-                    int nfs = GetContainerNumFreeSlotsByBagID(BagID, out adjustedBagType);
+                    BagType typeOfBag;
+                    int bagFreeSlots = GetContainerNumFreeSlotsByBagID(BagID, out typeOfBag);
                     // Only -1 is excluded here, so a matching bag with zero free slots turns the
                     // 999 into 0.
-                    if (nfs >= 0 && adjustedBagType == bagType)
+                    if (bagFreeSlots >= 0 && typeOfBag == bagType)
                     {
                         // The 999 sentinel is turned into 0 on the first match so the sum starts
                         // from zero.
                         if (freeSlots == 999)
                             freeSlots = 0;
-                        freeSlots += nfs;
+                        freeSlots += bagFreeSlots;
                     }
                 }
 
