@@ -121,7 +121,7 @@ public class Main : ICustomClass
 						
                                     // DebufExists only counts a Moonfire carrying this player's
                                     // Guid, so another caster's Moonfire does not stop a refresh.
-                                    if(!DebufExists("Moonfire", (WoWUnit)ObjectManager.Target) && moonfire.KnownSpell && moonfire.IsSpellUsable && !TraceLine.TraceLineGo(ObjectManager.Target.Position))
+                                    if(!DebufExists("Moonfire", ObjectManager.Target) && moonfire.KnownSpell && moonfire.IsSpellUsable && !TraceLine.TraceLineGo(ObjectManager.Target.Position))
                                     {
                                         moonfire.Launch();
                                     }
@@ -146,12 +146,12 @@ public class Main : ICustomClass
                                     // AddCount includes the target itself when it is attacking the
                                     // group. With 4 such units within 20 yards Starsurge is tried
                                     // at 40 power; at 5 it switches to Starfall.
-                                    if (AddCount((WoWUnit)ObjectManager.Target) < 5 && Starsurge.KnownSpell && Starsurge.IsSpellUsable && ObjectManager.Me.AstralPower >= 40)
+                                    if (AddCount(ObjectManager.Target) < 5 && Starsurge.KnownSpell && Starsurge.IsSpellUsable && ObjectManager.Me.AstralPower >= 40)
                                     {
                                         Starsurge.Launch();
                                     }
 
-                                    if (AddCount((WoWUnit)ObjectManager.Target) >= 5 && Starfall.KnownSpell && Starfall.IsSpellUsable && ObjectManager.Me.AstralPower >= 60 )
+                                    if (AddCount(ObjectManager.Target) >= 5 && Starfall.KnownSpell && Starfall.IsSpellUsable && ObjectManager.Me.AstralPower >= 60 )
                                     {
                                         // Starfall is placed at the target's position rather than
                                         // cast on a unit.
