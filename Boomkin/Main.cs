@@ -202,8 +202,7 @@ public class Main : ICustomClass
         /// </summary>
         private int AddCount(WoWUnit unit)
         {
-            int AddCount = ObjectManager.GetObjectWoWUnit().Count(p => p != null && p.IsTargetingMeOrMyPetOrPartyMember && p.Position.DistanceTo2D(unit.Position) <= 20);
-            return AddCount;
+            return ObjectManager.GetObjectWoWUnit().Count(p => p != null && p.IsTargetingMeOrMyPetOrPartyMember && p.Position.DistanceTo2D(unit.Position) <= 20);
         }
         
         private bool IsBoss(WoWUnit myTarget)
@@ -222,9 +221,7 @@ public class Main : ICustomClass
             get
             {
                 // Distance here is measured from the player, not from the target.
-                int Sunfire = ObjectManager.GetObjectWoWUnit().Count(p => p != null && p.IsTargetingMeOrMyPetOrPartyMember && !DebufExists("Sunfire", p) && p.GetDistance <= 10);
-
-                return Sunfire > 0;
+                return ObjectManager.GetObjectWoWUnit().Count(p => p != null && p.IsTargetingMeOrMyPetOrPartyMember && !DebufExists("Sunfire", p) && p.GetDistance <= 10) > 0;
             }
         }
 
