@@ -18,7 +18,7 @@ public class RotationStep
         Func<Func<WoWUnit, bool>, WoWUnit> targetFinder = null, bool forceCast = false, bool checkRange = false)
     {
         Spell = spell;
-        Priority = priority;
+        this.priority = priority;
         _predicate = predicate;
         _targetFinder = targetFinder ?? CombatUtil.FindMe;
         _forceCast = forceCast;
@@ -28,15 +28,10 @@ public class RotationStep
     public RotationSpell Spell { get; }
 
     /// <summary>Lower runs first.</summary>
-    public float Priority { get; }
-
-    public float priority
-    {
-        get { return Priority; }
-    }
+    public float priority { get; }
 
     /// <summary>True when the game took the step's cast.</summary>
-    public bool ExecuteStep()
+    public bool execute()
     {
         try
         {
@@ -51,13 +46,8 @@ public class RotationStep
         }
         catch (Exception e)
         {
-            Logging.WriteError("RotationStep > ExecuteStep(): " + e, true);
+            Logging.WriteError("RotationStep > execute(): " + e, true);
             return false;
         }
-    }
-
-    public bool execute()
-    {
-        return ExecuteStep();
     }
 }
