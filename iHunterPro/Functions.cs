@@ -69,9 +69,9 @@ public static class Functions
         {
             // The first value from GetSpellCooldown is the start time, which is 0 when the spell
             // is ready, so a ready spell yields 1; a spell the pet lacks yields 3.
-            int rangeMin = Lua.LuaDoString<int>("cd=3 local i,a,sn sn=\"" + SpellName + "\" i=0 repeat i=i+1 a=GetSpellName(i,\"pet\") until a==sn or not a if a then cd = GetSpellCooldown(i,\"pet\") + 1 end", "cd");
+            int cd = Lua.LuaDoString<int>("cd=3 local i,a,sn sn=\"" + SpellName + "\" i=0 repeat i=i+1 a=GetSpellName(i,\"pet\") until a==sn or not a if a then cd = GetSpellCooldown(i,\"pet\") + 1 end", "cd");
 
-            if (rangeMin <= 2)
+            if (cd <= 2)
             {
                 return true;
             }
