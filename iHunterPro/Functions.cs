@@ -21,8 +21,7 @@ public static class Functions
     {
         // Places the spell on action slot 35 to read its auto-repeat state, so whatever was in
         // that slot is replaced.
-        int cd = Lua.LuaDoString<int>("local i,a,sn sn=\"" + SpellName + "\" i=0 repeat i=i+1 a=GetSpellName(i,\"spell\") until a==sn or not a PickupSpell(i, \"spell\") PlaceAction(35) ClearCursor() cd = IsAutoRepeatAction(35)", "cd");
-        return cd;
+        return Lua.LuaDoString<int>("local i,a,sn sn=\"" + SpellName + "\" i=0 repeat i=i+1 a=GetSpellName(i,\"spell\") until a==sn or not a PickupSpell(i, \"spell\") PlaceAction(35) ClearCursor() cd = IsAutoRepeatAction(35)", "cd");
     }
     public static async Task FillSpellBk()
     {
@@ -60,8 +59,7 @@ public static class Functions
     public static int GetSpellRank(string SpellName)
     {
         // The number of spellbook entries with this exact name equals the number of ranks known.
-        int rank = Lua.LuaDoString<int>("local i,a,sn sn=\"" + SpellName + "\" r=0 for i=1, MAX_SPELLS do a=GetSpellName(i,\"spell\") if a==sn then r=r+1 end end", "r");
-        return rank;
+        return Lua.LuaDoString<int>("local i,a,sn sn=\"" + SpellName + "\" r=0 for i=1, MAX_SPELLS do a=GetSpellName(i,\"spell\") if a==sn then r=r+1 end end", "r");
     }
     public static bool IsSpellUsablePet(string SpellName)
     {
