@@ -21,8 +21,7 @@ public static class Functions
     {
         // Places the spell on action slot 35 to read its auto-repeat state, so whatever was in
         // that slot is replaced.
-        int cd = Lua.LuaDoString<int>("local i,a,sn sn=\"" + SpellName + "\" i=0 repeat i=i+1 a=GetSpellName(i,\"spell\") until a==sn or not a PickupSpell(i, \"spell\") PlaceAction(35) ClearCursor() cd = IsAutoRepeatAction(35)", "cd");
-        return cd;
+        return Lua.LuaDoString<int>("local i,a,sn sn=\"" + SpellName + "\" i=0 repeat i=i+1 a=GetSpellName(i,\"spell\") until a==sn or not a PickupSpell(i, \"spell\") PlaceAction(35) ClearCursor() cd = IsAutoRepeatAction(35)", "cd");
     }
     public static async Task FillSpellBk()
     {
@@ -60,8 +59,7 @@ public static class Functions
     public static int GetSpellRank(string SpellName)
     {
         // The number of spellbook entries with this exact name equals the number of ranks known.
-        int rank = Lua.LuaDoString<int>("local i,a,sn sn=\"" + SpellName + "\" r=0 for i=1, MAX_SPELLS do a=GetSpellName(i,\"spell\") if a==sn then r=r+1 end end", "r");
-        return rank;
+        return Lua.LuaDoString<int>("local i,a,sn sn=\"" + SpellName + "\" r=0 for i=1, MAX_SPELLS do a=GetSpellName(i,\"spell\") if a==sn then r=r+1 end end", "r");
     }
     public static bool IsSpellUsablePet(string SpellName)
     {
@@ -69,9 +67,9 @@ public static class Functions
         {
             // The first value from GetSpellCooldown is the start time, which is 0 when the spell
             // is ready, so a ready spell yields 1; a spell the pet lacks yields 3.
-            int rangeMin = Lua.LuaDoString<int>("cd=3 local i,a,sn sn=\"" + SpellName + "\" i=0 repeat i=i+1 a=GetSpellName(i,\"pet\") until a==sn or not a if a then cd = GetSpellCooldown(i,\"pet\") + 1 end", "cd");
+            int cd = Lua.LuaDoString<int>("cd=3 local i,a,sn sn=\"" + SpellName + "\" i=0 repeat i=i+1 a=GetSpellName(i,\"pet\") until a==sn or not a if a then cd = GetSpellCooldown(i,\"pet\") + 1 end", "cd");
 
-            if (rangeMin <= 2)
+            if (cd <= 2)
             {
                 return true;
             }
