@@ -50,7 +50,7 @@ namespace wManager.Wow.ObjectManager
         /// <summary>The later clients' astral power (no memory slot here): their UnitPower, 0 where the game has none.</summary>
         public int AstralPower
         {
-            get { return Lua.LuaDoString<int>("return UnitPower and UnitPower('player', " + (int)PowerType.AstralPower + ") or 0"); }
+            get { return Lua.LuaDoString<int>("return UnitPower and UnitPower('player', 8) or 0"); }
         }
 
         public bool GetMove
