@@ -54,9 +54,8 @@ namespace wManager.Wow.Class
         {
             try
             {
-                // The id found for the name is cast to int. A non-positive result leaves every
-                // field at its default.
-                BuildData((int) ItemsManager.GetIdByName(nameItem, true));
+                // A non-positive id found for the name leaves every field at its default.
+                BuildData(ItemsManager.GetIdByName(nameItem, true));
             }
             catch (Exception exception)
             {
